@@ -1,0 +1,10 @@
+namespace ContractorApp
+{
+    /// <summary>
+    /// Wraps the update in a single property named d.
+    /// </summary>
+    public class DAOLeadSiteUpdate
+    {
+        public LeadSiteUpdate d { get; set; }
+    }
+}

@@ -1,0 +1,48 @@
+namespace ContractorApp.DataObjects
+{
+    public class MetadataBarcodeTran
+    {
+
+        public string id { get; set; }
+        public string uri { get; set; }
+        public string type { get; set; }
+    }
+
+
+
+    public class DAOBarcodeTran
+    {
+        public BarcodeTran d { get; set; }
+    }
+
+    public class BarcodeTranInput
+    {
+
+        public string ImBarcode { get; set; }
+        public string ImCntmobile { get; set; }
+        public string ImContractorid { get; set; }
+        public string ImDealerid { get; set; }
+        public string ImGifttype { get; set; }
+        public string ImEmpid { get; set; }
+        public string ImLoyaltyProg { get; set; }
+        public string ImRegistered { get; set; }
+        public string ImSource { get; set; }
+        public string ImTransNo { get; set; }
+        public string ImTransType { get; set; }
+
+    }
+
+
+
+    public class DAOBarcodeTranInput
+    {
+        public BarcodeTranInput d { get; set; }
+    }
+
+    public class DAOBarcodeTranInputx
+    {
+        public DAOBarcodeTranInput x;
+        public string versionAndroid;
+        public string versioniOS;
+    }
+}

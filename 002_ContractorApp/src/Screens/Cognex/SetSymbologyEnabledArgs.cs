@@ -1,0 +1,11 @@
+using System;
+
+namespace ContractorApp.Screens.Cognex
+{
+    public class SetSymbologyEnabledArgs : EventArgs
+    {
+        public SetSymbologyEnabledArgs()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ContractorApp.Droid.CustomRenderer
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    class RenderersCollection
+    {
+    }
+}
