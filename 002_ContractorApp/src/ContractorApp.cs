@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 
-using XLabs.Platform.Services.Geolocation;
 using Plugin.Connectivity;
 
 namespace ContractorApp

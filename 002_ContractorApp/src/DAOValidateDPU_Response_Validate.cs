@@ -17,8 +17,15 @@ namespace ContractorApp
 	}
 
 	/// <summary>
-	/// Holds a list of DPUResult_Response_Validate, a type declared outside these files.
+	/// One message of the validation's return set: its Type ("S" for success) and text.
 	/// </summary>
+	public class DPUResult_Response_Validate
+	{
+		public DPUMetadata2_Response_Validate __metadata { get; set; }
+		public string Type { get; set; }
+		public string Message { get; set; }
+	}
+
 	public class DPUReturnSet_Response_Validate
 	{
 		public List<DPUResult_Response_Validate> results { get; set; }

@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
-using XLabs.Enums;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

@@ -1,8 +1,6 @@
 using System;
 using Xamarin.Forms;
 using ContractorApp.Screens;
-using ContractorApp.Screens.New_Sync;
-using ContractorApp.Screens.Leads;
 
 namespace ContractorApp
 {

@@ -18,6 +18,7 @@ namespace ContractorApp
 		public string stat { get; set; }
 		public string status_description { get; set; }
 		public string hdfc_card_number { get; set; }
+		public string torrelia_card_number { get; set; }
 		public string points_required { get; set; }
 		public string created_on { get; set; }
 		public string seq { get; set; }

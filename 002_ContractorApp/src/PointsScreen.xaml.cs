@@ -1,5 +1,4 @@
 using ContractorApp.Model;
-using ContractorApp.Models.Contractor;
 using Newtonsoft.Json;
 using System;
 using Xamarin.Forms;

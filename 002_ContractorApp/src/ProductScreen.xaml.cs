@@ -1,7 +1,5 @@
 using Xamarin.Forms;
 
-using ContractorApp.DAO;
-using ContractorApp.Services;
 using Newtonsoft.Json;
 
 namespace ContractorApp

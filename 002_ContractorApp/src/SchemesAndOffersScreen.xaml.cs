@@ -4,8 +4,6 @@ using Xamarin.Forms;
 
 
 using ContractorApp.Screens;
-using ContractorApp.DAO;
-using ContractorApp.Services;
 using Newtonsoft.Json;
 
 namespace ContractorApp

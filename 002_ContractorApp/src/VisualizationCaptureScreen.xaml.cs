@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using System.Net.Http;
 using System.IO;
 using Newtonsoft.Json;
-using ContractorApp.ModelFormatter;
 
 
 namespace ContractorApp

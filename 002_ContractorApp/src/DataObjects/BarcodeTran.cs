@@ -10,6 +10,16 @@ namespace ContractorApp.DataObjects
 
 
 
+    /// <summary>
+    /// The transaction the server records for a posted barcode. Message says what happened and is
+    /// shown to the user as it is.
+    /// </summary>
+    public class BarcodeTran
+    {
+        public MetadataBarcodeTran __metadata { get; set; }
+        public string Message { get; set; }
+    }
+
     public class DAOBarcodeTran
     {
         public BarcodeTran d { get; set; }

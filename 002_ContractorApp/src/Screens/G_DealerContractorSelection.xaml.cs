@@ -1,6 +1,4 @@
-using ContractorApp.Constants;
 using ContractorApp.DataObjects;
-using ContractorApp.DataSource;
 using ContractorApp.Helpers;
 using Newtonsoft.Json;
 using System;

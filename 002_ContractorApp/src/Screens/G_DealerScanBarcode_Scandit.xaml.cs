@@ -497,7 +497,7 @@ namespace ContractorApp.Screens
                 this.scannerControl.SendCommand("SET DECODER.EFFORT 3");
                 this.scannerControl.SendCommand("SET DECODER.MAX-SCAN-TIMEOUT 0");
             }
-            else if (this.param_deviceClass == Cognex.ScannerDevice.MX)
+            else if (this.param_deviceClass == Cognex.ScannerDevice.MXScanner)
             {
                 // This branch is for an MX device and saves its configuration there. Phone camera
                 // mode instead receives the decoder settings above.

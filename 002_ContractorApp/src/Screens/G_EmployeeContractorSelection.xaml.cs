@@ -1,10 +1,8 @@
 using System;
 using Xamarin.Forms;
-using ContractorApp.Connections;
 using Plugin.Connectivity;
 using ContractorApp.DataObjects;
 using Newtonsoft.Json;
-using ZXing.Mobile;
 using ContractorApp.Helpers;
 using ContractorApp.Model;
 

@@ -58,6 +58,13 @@ namespace ContractorApp.Screens.Cognex
 		Unknown
 	}
 
+	public enum Symbology
+	{
+		Datamatrix,
+		C128,
+		Qr
+	}
+
 	public enum ScannerCameraMode
 	{
 		NoAimer,

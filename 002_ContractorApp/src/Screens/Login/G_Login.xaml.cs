@@ -1,6 +1,5 @@
 using ContractorApp.DataObjects;
 using ContractorApp.Helpers;
-using ContractorApp.Screens.Tabs.Tab_1;
 using Newtonsoft.Json;
 using Plugin.Connectivity;
 using System;

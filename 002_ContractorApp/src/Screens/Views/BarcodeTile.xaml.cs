@@ -5,7 +5,6 @@ using ContractorApp.Screens.Views;
 using ContractorApp.Model;
 using Newtonsoft.Json;
 using ContractorApp.DataObjects;
-using FormsToolkit;
 using Plugin.Connectivity;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;

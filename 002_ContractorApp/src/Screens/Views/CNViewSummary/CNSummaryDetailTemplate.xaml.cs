@@ -7,7 +7,6 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ContractorApp.Screens.Common;
 
 namespace ContractorApp.Screens.Views.CNViewSummary
 {		

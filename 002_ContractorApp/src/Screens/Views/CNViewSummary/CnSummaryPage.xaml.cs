@@ -7,7 +7,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ContractorApp.DataObjects;
 using ContractorApp.Helpers;
-using FormsToolkit;
 using System.Dynamic;
 
 
