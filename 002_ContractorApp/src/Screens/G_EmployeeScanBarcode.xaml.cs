@@ -209,26 +209,25 @@ namespace ContractorApp.Screens
             await (sender as Image).ScaleTo(0.9, 100, Easing.SpringIn);
             await (sender as Image).ScaleTo(1, 100, Easing.SpringOut);
 
-            // An empty or blank token leaves IsScanning false, so the next tap with text can
-            // proceed.
+            // An empty or blank token leaves IsScanning true, so the next tap with text, or a camera
+            // scan, can proceed.
             if (string.IsNullOrEmpty(entPassword.Text) || string.IsNullOrWhiteSpace(entPassword.Text))
             {
                 await DisplayAlert("Error", "Enter Token.", "OK");
                 actLogin.IsRunning = false;
                 actLogin.IsVisible = false;
                 imgSubmit.IsEnabled = true;
-                IsScanning = false;
+                IsScanning = true;
                 this.IsBusy = false;
                 return;
             }
 
-            // A typed submit runs only while IsScanning is false, which the empty-token branch and
-            // the finally block below set. A camera scan left pending sets it true and blocks this
-            // path.
-            if (IsScanning == false)
+            // A typed submit runs only while IsScanning is true, the same gate the camera handler
+            // uses. A camera result being handled sets it false and blocks this path.
+            if (IsScanning == true)
             {
-                    // Setting this true, then false again inside the try, keeps the flag owned by
-                    // this submit and stops the camera handler from starting meanwhile.
+                    // Setting this false inside the try keeps the flag owned by this submit and
+                    // stops the camera handler from starting meanwhile.
                     IsScanning = true;
                     imgSubmit.IsEnabled = false;
                     this.IsBusy = true;
@@ -351,7 +350,7 @@ namespace ContractorApp.Screens
                         actLogin.IsRunning = false;
                         actLogin.IsVisible = false;
                         imgSubmit.IsEnabled = true;
-                        IsScanning = false;
+                        IsScanning = true;
                         this.IsBusy = false;
                     }
             }
