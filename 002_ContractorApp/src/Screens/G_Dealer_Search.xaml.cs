@@ -123,7 +123,7 @@ namespace ContractorApp.Screens
                     actLoadIndicator.IsRunning = false; actLoadIndicator.IsVisible = false; imgSubmit.IsEnabled = true; this.IsBusy = false;
                     try { GASConnect.Track_App_Exception(ex.Message, false, CommonData.profileInfo.data[0].bpnumber); } catch (Exception) { }
                 }
-                finally { actLoadIndicator.IsRunning = false; actLoadIndicator.IsVisible = false; imageClicked = false; this.IsBusy = false; }
+                finally { actLoadIndicator.IsRunning = false; actLoadIndicator.IsVisible = false; imgSubmit.IsEnabled = true; imageClicked = false; this.IsBusy = false; }
             }
         }
 

@@ -218,6 +218,7 @@ namespace ContractorApp.Screens
                 {
                     actLoadIndicator.IsRunning = false;
                     actLoadIndicator.IsVisible = false;
+                    imgSubmit.IsEnabled = true;
                     imageClicked = false;
                     this.IsBusy = false;
                 }
@@ -374,6 +375,7 @@ namespace ContractorApp.Screens
                 {
                     actLoadIndicator1.IsRunning = false;
                     actLoadIndicator1.IsVisible = false;
+                    imgSubmit1.IsEnabled = true;
                     imageClicked = false;
                     this.IsBusy = false;
                 }
