@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Com.Caverock.Androidsvg
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.caverock.androidsvg']/class[@name='SVG']"
-	[global::Android.Runtime.Register ("com/caverock/androidsvg/SVG", DoNotGenerateAcw=true)]
 	public partial class SVG : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.caverock.androidsvg']/class[@name='SVG']/field[@name='SPECIFIED_ALL']"
 		[Register ("SPECIFIED_ALL")]

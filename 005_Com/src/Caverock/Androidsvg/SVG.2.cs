@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Caverock.Androidsvg
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.caverock.androidsvg']/class[@name='SVG']"
-	[global::Android.Runtime.Register ("com/caverock/androidsvg/SVG", DoNotGenerateAcw=true)]
 	public partial class SVG : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.caverock.androidsvg']/class[@name='SVG$Ellipse']"
 		[global::Android.Runtime.Register ("com/caverock/androidsvg/SVG$Ellipse", DoNotGenerateAcw=true)]

@@ -7,29 +7,6 @@ namespace Com.Caverock.Androidsvg
 
     public partial class SVG
     {
-        [Register("com/caverock/androidsvg/SVG$SvgContainer", "", "Com.Caverock.Androidsvg.SVG/ISvgContainerInvoker")]
-        public partial interface ISvgContainer : IJavaObject
-        {
-            /// <summary>
-            /// Children comes back as a live wrapper over the Java list returned by getChildren, so
-            /// changes to it are seen by the Java container.
-            /// </summary>
-            IList<SVG.SvgObject> Children
-            {
-                // The third argument names the static handler on the invoker that Java uses when a
-                // managed class implements this interface.
-                [Register("getChildren", "()Ljava/util/List;", "GetGetChildrenHandler:Com.Caverock.Androidsvg.SVG/ISvgContainerInvoker, XamarinDataManLibrary")]
-                get;
-            }
-
-            /// <summary>
-            /// A null child is passed to Java as a null reference. Whether that is accepted is up
-            /// to the Java addChild.
-            /// </summary>
-            [Register("addChild", "(Lcom/caverock/androidsvg/SVG$SvgObject;)V", "GetAddChild_Lcom_caverock_androidsvg_SVG_SvgObject_Handler:Com.Caverock.Androidsvg.SVG/ISvgContainerInvoker, XamarinDataManLibrary")]
-            void AddChild(SVG.SvgObject p0);
-        }
-
         /// <summary>
         /// DoNotGenerateAcw stops a Java callable wrapper from being generated, because the Java
         /// type already exists. This class only wraps Java objects that implement SvgContainer.

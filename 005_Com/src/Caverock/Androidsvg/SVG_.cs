@@ -205,6 +205,7 @@ namespace Com.Caverock.Androidsvg {
 				}
 			}
 	
+	static Delegate cb_resetNonInheritingProperties;
 	/// <summary>
 	/// The delegate is created once and cached in a static field. This keeps it reachable for as
 	/// long as Java may call through it; if it were collected, native calls would land on freed
@@ -247,6 +248,7 @@ namespace Com.Caverock.Androidsvg {
 				}
 			}
 	
+	static Delegate cb_resetNonInheritingProperties_Z;
 	/// <summary>
 	/// This handler is cached for the same reason as the no-argument handler. It is a separate
 	/// delegate because the (Z)V overload has its own native signature.

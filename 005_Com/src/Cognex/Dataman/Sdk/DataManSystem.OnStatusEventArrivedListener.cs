@@ -7,15 +7,6 @@ namespace Com.Cognex.Dataman.Sdk
 {
 	public partial class DataManSystem
 	{
-		/// <summary>
-		/// Managed view of the Java status-event listener. Implementations are backed by a Java
-		/// peer.
-		/// </summary>
-		public interface IOnStatusEventArrivedListener : IJavaObject
-		{
-			void OnStatusEventArrived(DataManSystem p0, string p1);
-		}
-
 		internal partial class IOnStatusEventArrivedListenerInvoker : Java.Lang.Object, IOnStatusEventArrivedListener
 		{
 #pragma warning disable 0169

@@ -8,14 +8,6 @@ namespace Com.Cognex.Dataman.Sdk
 	public partial class DataManSystem
 	{
 		/// <summary>
-		/// Managed view of the Java offline listener. Every implementation has a Java peer.
-		/// </summary>
-		public interface IOnSystemWentOfflineListener : IJavaObject
-		{
-			void OnSystemWentOffline(DataManSystem p0);
-		}
-
-		/// <summary>
 		/// Wraps a Java object implementing the offline listener for calls from managed code. No
 		/// Java wrapper is emitted for this class.
 		/// </summary>

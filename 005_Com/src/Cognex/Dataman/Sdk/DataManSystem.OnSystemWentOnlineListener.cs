@@ -8,15 +8,6 @@ namespace Com.Cognex.Dataman.Sdk
 	public partial class DataManSystem
 	{
 		/// <summary>
-		/// Managed view of the Java online listener. Implementations are always backed by a Java
-		/// peer.
-		/// </summary>
-		public interface IOnSystemWentOnlineListener : IJavaObject
-		{
-			void OnSystemWentOnline(DataManSystem p0);
-		}
-
-		/// <summary>
 		/// Lets managed code call a Java object that implements the online listener. No Java
 		/// wrapper is emitted for this class.
 		/// </summary>

@@ -8,14 +8,6 @@ namespace Com.Cognex.Dataman.Sdk
 	public partial class DataManSystem
 	{
 		/// <summary>
-		/// Managed view of the Java training-result listener. Every implementation has a Java peer.
-		/// </summary>
-		public interface IOnTrainingResultArrivedListener : IJavaObject
-		{
-			void OnTrainingResultArrived(DataManSystem p0, string p1);
-		}
-
-		/// <summary>
 		/// Invoker for a Java object implementing the training listener. DoNotGenerateAcw
 		/// suppresses a Java wrapper for it.
 		/// </summary>

@@ -8,15 +8,6 @@ namespace Com.Cognex.Dataman.Sdk
 	public partial class DataManSystem
 	{
 		/// <summary>
-		/// Managed view of the Java listener interface. It extends IJavaObject, so every
-		/// implementation is backed by a Java peer.
-		/// </summary>
-		public interface IOnXmlResultArrivedListener : IJavaObject
-		{
-			void OnXmlResultArrived(DataManSystem p0, int p1, string p2);
-		}
-
-		/// <summary>
 		/// Wraps a Java object that implements the listener so managed code can call it.
 		/// DoNotGenerateAcw stops a Java callable wrapper from being emitted for this class.
 		/// </summary>

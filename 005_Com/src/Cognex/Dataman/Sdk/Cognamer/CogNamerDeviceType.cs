@@ -237,7 +237,7 @@ namespace Com.Cognex.Dataman.Sdk.Cognamer {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.cognex.dataman.sdk.cognamer']/class[@name='CogNamerDeviceType']/constructor[@name='CogNamerDeviceType' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CogNamerDeviceType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CogNamerDeviceType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type may already have bound a Java object through the base
 			// constructor, and creating a second one here would leak it.
