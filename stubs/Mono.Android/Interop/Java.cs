@@ -33,9 +33,7 @@ namespace Java.Lang
         public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
             where T : class, IJavaObject
         {
-            if (handle == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("peer of a Java reference for " + typeof (T).FullName);
+            return JavaVM.FromReference<T> (handle, "peer of a Java reference for " + typeof (T).FullName);
         }
 
         public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)

@@ -14,6 +14,23 @@ namespace Java.Interop
         {
             return new NotSupportedException (what + ": no Java VM on this host");
         }
+
+        /// <summary>A null Java reference needs no Java VM: it stands for null.</summary>
+        internal static T FromReference<T> (IntPtr reference, string what)
+            where T : class
+        {
+            if (reference == IntPtr.Zero)
+                return null;
+            throw Missing (what);
+        }
+
+        /// <summary>A null value needs no Java VM: it is passed to Java as a null reference.</summary>
+        internal static IntPtr ToReference (object value, string what)
+        {
+            if (value == null)
+                return IntPtr.Zero;
+            throw Missing (what);
+        }
     }
 
     public interface IJavaPeerable : IDisposable
@@ -92,98 +109,78 @@ namespace Java.Interop
 
         public sealed class JniInstanceMethods
         {
-            readonly string type;
+            readonly string members;
 
             internal JniInstanceMethods (string type)
             {
-                this.type = type;
+                members = "method " + type + ".";
             }
 
-            Exception Missing (string encodedMember)
-            {
-                return JavaVM.Missing ("method " + type + "." + encodedMember);
-            }
-
-            public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) { throw Missing ("<init>" + constructorSignature); }
-            public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing ("<init>" + constructorSignature); }
-            public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw Missing (encodedMember); }
+            public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters) { throw JavaVM.Missing (members + "<init>" + constructorSignature); }
+            public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + "<init>" + constructorSignature); }
+            public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
         }
 
         public sealed class JniStaticMethods
         {
-            readonly string type;
+            readonly string members;
 
             internal JniStaticMethods (string type)
             {
-                this.type = type;
+                members = "static method " + type + ".";
             }
 
-            Exception Missing (string encodedMember)
-            {
-                return JavaVM.Missing ("static method " + type + "." + encodedMember);
-            }
-
-            public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { throw Missing (encodedMember); }
-            public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { throw Missing (encodedMember); }
+            public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
+            public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) { throw JavaVM.Missing (members + encodedMember); }
         }
 
         public sealed class JniInstanceFields
         {
-            readonly string type;
+            readonly string members;
 
             internal JniInstanceFields (string type)
             {
-                this.type = type;
+                members = "field " + type + ".";
             }
 
-            Exception Missing (string encodedMember)
-            {
-                return JavaVM.Missing ("field " + type + "." + encodedMember);
-            }
-
-            public bool GetBooleanValue (string encodedMember, IJavaPeerable self) { throw Missing (encodedMember); }
-            public int GetInt32Value (string encodedMember, IJavaPeerable self) { throw Missing (encodedMember); }
-            public float GetSingleValue (string encodedMember, IJavaPeerable self) { throw Missing (encodedMember); }
-            public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, IJavaPeerable self, bool value) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, IJavaPeerable self, int value) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, IJavaPeerable self, float value) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) { throw Missing (encodedMember); }
+            public bool GetBooleanValue (string encodedMember, IJavaPeerable self) { throw JavaVM.Missing (members + encodedMember); }
+            public int GetInt32Value (string encodedMember, IJavaPeerable self) { throw JavaVM.Missing (members + encodedMember); }
+            public float GetSingleValue (string encodedMember, IJavaPeerable self) { throw JavaVM.Missing (members + encodedMember); }
+            public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, IJavaPeerable self, bool value) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, IJavaPeerable self, int value) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, IJavaPeerable self, float value) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) { throw JavaVM.Missing (members + encodedMember); }
         }
 
         public sealed class JniStaticFields
         {
-            readonly string type;
+            readonly string members;
 
             internal JniStaticFields (string type)
             {
-                this.type = type;
+                members = "static field " + type + ".";
             }
 
-            Exception Missing (string encodedMember)
-            {
-                return JavaVM.Missing ("static field " + type + "." + encodedMember);
-            }
-
-            public bool GetBooleanValue (string encodedMember) { throw Missing (encodedMember); }
-            public int GetInt32Value (string encodedMember) { throw Missing (encodedMember); }
-            public float GetSingleValue (string encodedMember) { throw Missing (encodedMember); }
-            public JniObjectReference GetObjectValue (string encodedMember) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, bool value) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, int value) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, float value) { throw Missing (encodedMember); }
-            public void SetValue (string encodedMember, JniObjectReference value) { throw Missing (encodedMember); }
+            public bool GetBooleanValue (string encodedMember) { throw JavaVM.Missing (members + encodedMember); }
+            public int GetInt32Value (string encodedMember) { throw JavaVM.Missing (members + encodedMember); }
+            public float GetSingleValue (string encodedMember) { throw JavaVM.Missing (members + encodedMember); }
+            public JniObjectReference GetObjectValue (string encodedMember) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, bool value) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, int value) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, float value) { throw JavaVM.Missing (members + encodedMember); }
+            public void SetValue (string encodedMember, JniObjectReference value) { throw JavaVM.Missing (members + encodedMember); }
         }
     }
 

@@ -140,23 +140,19 @@ namespace Android.Runtime
         // Strings.
         public static IntPtr NewString (string text)
         {
-            if (text == null)
-                return IntPtr.Zero;
-            throw JavaVM.Missing ("NewString");
+            return JavaVM.ToReference (text, "NewString");
         }
 
         public static string GetString (IntPtr value, JniHandleOwnership transfer)
         {
-            if (value == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("GetStringChars");
+            return JavaVM.FromReference<string> (value, "GetStringChars");
         }
 
         // Arrays.
-        public static IntPtr NewArray (byte[] array) { return array == null ? IntPtr.Zero : throw JavaVM.Missing ("NewByteArray"); }
-        public static IntPtr NewArray (bool[] array) { return array == null ? IntPtr.Zero : throw JavaVM.Missing ("NewBooleanArray"); }
-        public static IntPtr NewArray (string[] array) { return array == null ? IntPtr.Zero : throw JavaVM.Missing ("NewObjectArray"); }
-        public static IntPtr NewArray<T> (T[] array) { return array == null ? IntPtr.Zero : throw JavaVM.Missing ("NewObjectArray"); }
+        public static IntPtr NewArray (byte[] array) { return JavaVM.ToReference (array, "NewByteArray"); }
+        public static IntPtr NewArray (bool[] array) { return JavaVM.ToReference (array, "NewBooleanArray"); }
+        public static IntPtr NewArray (string[] array) { return JavaVM.ToReference (array, "NewObjectArray"); }
+        public static IntPtr NewArray<T> (T[] array) { return JavaVM.ToReference (array, "NewObjectArray"); }
 
         public static void CopyArray (IntPtr src, byte[] dest) { throw JavaVM.Missing ("GetByteArrayRegion"); }
         public static void CopyArray (IntPtr src, bool[] dest) { throw JavaVM.Missing ("GetBooleanArrayRegion"); }
@@ -168,9 +164,7 @@ namespace Android.Runtime
 
         public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
         {
-            if (array_ptr == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("GetArrayLength");
+            return JavaVM.FromReference<Array> (array_ptr, "GetArrayLength");
         }
     }
 
@@ -179,16 +173,12 @@ namespace Android.Runtime
     {
         public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
         {
-            if (handle == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("java.util.List");
+            return JavaVM.FromReference<IList> (handle, "java.util.List");
         }
 
         public static IntPtr ToLocalJniHandle (IList items)
         {
-            if (items == null)
-                return IntPtr.Zero;
-            throw JavaVM.Missing ("new java.util.ArrayList");
+            return JavaVM.ToReference (items, "new java.util.ArrayList");
         }
     }
 
@@ -196,16 +186,12 @@ namespace Android.Runtime
     {
         public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
         {
-            if (handle == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("java.util.List");
+            return JavaVM.FromReference<IList<T>> (handle, "java.util.List");
         }
 
         public static IntPtr ToLocalJniHandle (IList<T> items)
         {
-            if (items == null)
-                return IntPtr.Zero;
-            throw JavaVM.Missing ("new java.util.ArrayList");
+            return JavaVM.ToReference (items, "new java.util.ArrayList");
         }
     }
 
@@ -214,16 +200,12 @@ namespace Android.Runtime
     {
         public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
         {
-            if (handle == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("java.util.Set");
+            return JavaVM.FromReference<ICollection<T>> (handle, "java.util.Set");
         }
 
         public static IntPtr ToLocalJniHandle (ICollection<T> items)
         {
-            if (items == null)
-                return IntPtr.Zero;
-            throw JavaVM.Missing ("new java.util.HashSet");
+            return JavaVM.ToReference (items, "new java.util.HashSet");
         }
     }
 
@@ -232,16 +214,12 @@ namespace Android.Runtime
     {
         public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
         {
-            if (handle == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("Java array");
+            return JavaVM.FromReference<IList<T>> (handle, "Java array");
         }
 
         public static IntPtr ToLocalJniHandle (IList<T> value)
         {
-            if (value == null)
-                return IntPtr.Zero;
-            throw JavaVM.Missing ("new Java array");
+            return JavaVM.ToReference (value, "new Java array");
         }
     }
 
@@ -250,9 +228,7 @@ namespace Android.Runtime
     {
         public static IntPtr ToLocalJniHandle (System.IO.Stream value)
         {
-            if (value == null)
-                return IntPtr.Zero;
-            throw JavaVM.Missing ("new java.io.InputStream");
+            return JavaVM.ToReference (value, "new java.io.InputStream");
         }
     }
 
@@ -261,9 +237,7 @@ namespace Android.Runtime
     {
         public static System.IO.Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
         {
-            if (handle == IntPtr.Zero)
-                return null;
-            throw JavaVM.Missing ("java.io.InputStream");
+            return JavaVM.FromReference<System.IO.Stream> (handle, "java.io.InputStream");
         }
     }
 }
