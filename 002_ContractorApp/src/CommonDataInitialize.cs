@@ -38,7 +38,7 @@ namespace ContractorApp
             #region URLS to be used
             // Base URI for the relative paths below. A request URL is getBaseUri() plus one of
             // these paths.
-            CommonData.uri = "https://api.contractor-portal.example/v1/msscanner";
+            CommonData.uri = Environment.GetEnvironmentVariable("CONTRACTOR_API_URI") ?? "https://api.contractor-portal.example/v1/msscanner";
             CommonData.checkBPUrl = "/login/bpcheck";
             CommonData.sendOTPUrl = "/login/otp";
             CommonData.otpValidationUrl = "/login/otpvalidation";
