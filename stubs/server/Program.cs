@@ -51,6 +51,16 @@ object Refusal(string message) => new { status = "1", message, data = new object
 object Status(string status, string message) => new { status, message };
 object Metadata(string set, string id) => new { id = "/v1/msscanner/" + set + "('" + id + "')", uri = "/v1/msscanner/" + set + "('" + id + "')", type = "ZLOYALTY_SRV." + set };
 
+// A GET answered for the contractor whose BP is in the query, or refused when the BP is unknown.
+IResult ForContractor(HttpRequest request, Func<Contractor, object> answer)
+{
+    lock (store)
+    {
+        Contractor c = store.Contractor(Query(request, "BP"));
+        return Json(c == null ? Refusal("BP number is not registered.") : answer(c));
+    }
+}
+
 async Task<JsonNode> Body(HttpRequest request)
 {
     string text = await new StreamReader(request.Body).ReadToEndAsync();
@@ -168,50 +178,33 @@ api.MapPost("/login/empAuthentication", (HttpRequest request) =>
 });
 
 // Profile, schemes, digital visiting card and the leads it creates.
-api.MapGet("/Profile/getDetails", (HttpRequest request) =>
+api.MapGet("/Profile/getDetails", (HttpRequest request) => ForContractor(request, c =>
 {
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("No profile found for this BP number."));
-        Dealer dealer = store.Dealer(c.Dealer);
-        return Json(Envelope(new object[] { new {
-            roles = c.Roles.Select(r => new { rolecode = r.Code, roledescription = r.Description }).ToList(),
-            emailAddress = c.Email, addressline1 = c.Address1, addressline2 = c.Address2, addressline3 = c.Address3, street = c.Street,
-            postalCode = c.PostalCode, city = c.City, dealerFname = dealer?.Name ?? "", mobileNumber = c.Mobile, bpnumber = Store.Pad(c.Bp),
-            lastName = c.LastName, dealerLname = "", firstName = c.FirstName, dealerlinkage = dealer == null ? "" : Store.Pad(dealer.Code),
-            tierstatus = c.Tier, loyaltyProgram = c.LoyaltyProgram, displayPicture = "" } }));
-    }
-});
+    Dealer dealer = store.Dealer(c.Dealer);
+    return Envelope(new object[] { new {
+        roles = c.Roles.Select(r => new { rolecode = r.Code, roledescription = r.Description }).ToList(),
+        emailAddress = c.Email, addressline1 = c.Address1, addressline2 = c.Address2, addressline3 = c.Address3, street = c.Street,
+        postalCode = c.PostalCode, city = c.City, dealerFname = dealer?.Name ?? "", mobileNumber = c.Mobile, bpnumber = Store.Pad(c.Bp),
+        lastName = c.LastName, dealerLname = "", firstName = c.FirstName, dealerlinkage = dealer == null ? "" : Store.Pad(dealer.Code),
+        tierstatus = c.Tier, loyaltyProgram = c.LoyaltyProgram, displayPicture = "" } });
+}));
 
-api.MapGet("/SchemeInfo/getDetails", (HttpRequest request) =>
+api.MapGet("/SchemeInfo/getDetails", (HttpRequest request) => ForContractor(request, c =>
 {
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        DateTime today = DateTime.Today;
-        return Json(Envelope(store.Schemes
-            .Where(s => (s.Tier == "" || s.Tier == c.Tier) && (s.Region == "" || s.Region == c.Region) && (s.Role == "" || c.Roles.Any(r => r.Code == s.Role)))
-            .Where(s => s.StartDay <= 0 && s.EndDay >= 0)
-            .Select(s => new { seqnr = s.Seq, scheme_name = s.Name, tier = s.Tier, role = s.Role, region = s.Region, scheme_desc = s.Description,
-                startdate = Ymd(today.AddDays(s.StartDay)), enddate = Ymd(today.AddDays(s.EndDay)) })));
-    }
-});
+    DateTime today = DateTime.Today;
+    return Envelope(store.Schemes
+        .Where(s => (s.Tier == "" || s.Tier == c.Tier) && (s.Region == "" || s.Region == c.Region) && (s.Role == "" || c.Roles.Any(r => r.Code == s.Role)))
+        .Where(s => s.StartDay <= 0 && s.EndDay >= 0)
+        .Select(s => new { seqnr = s.Seq, scheme_name = s.Name, tier = s.Tier, role = s.Role, region = s.Region, scheme_desc = s.Description,
+            startdate = Ymd(today.AddDays(s.StartDay)), enddate = Ymd(today.AddDays(s.EndDay)) }));
+}));
 
-api.MapGet("/Profile/getDVC", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(new object[] { new {
-            course = c.Card.Course, partner = Store.Pad(c.Bp), fname = c.FirstName, lname = c.LastName, contactNo = c.Mobile,
-            address1 = c.Address1, address2 = c.Address2, address3 = c.Address3, city = c.City, pincode = c.PostalCode, client = c.Card.Client,
-            interior = c.Card.Interior, waterproffing = c.Card.Waterproofing, meachnizedTech = c.Card.Mechanized,
-            eztc = c.Card.Eztc, ezmech = c.Card.Ezmech, ezpc = c.Card.Ezpc } }));
-    }
-});
+api.MapGet("/Profile/getDVC", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(new object[] { new {
+        course = c.Card.Course, partner = Store.Pad(c.Bp), fname = c.FirstName, lname = c.LastName, contactNo = c.Mobile,
+        address1 = c.Address1, address2 = c.Address2, address3 = c.Address3, city = c.City, pincode = c.PostalCode, client = c.Card.Client,
+        interior = c.Card.Interior, waterproffing = c.Card.Waterproofing, meachnizedTech = c.Card.Mechanized,
+        eztc = c.Card.Eztc, ezmech = c.Card.Ezmech, ezpc = c.Card.Ezpc } })));
 
 api.MapPost("/Profile/leadCreation", async (HttpRequest request) =>
 {
@@ -232,9 +225,8 @@ api.MapPost("/Profile/leadCreation", async (HttpRequest request) =>
 // and redemption on the bare base path, since their URL properties are never set.
 api.MapGet("", (HttpRequest request) =>
 {
-    lock (store)
-    {
-        if (request.Query.ContainsKey("User"))
+    if (request.Query.ContainsKey("User"))
+        lock (store)
         {
             string bp = Query(request, "User");
             return Json(new { giftHistory = store.Redemptions.Where(r => Store.Same(r.Contractor, bp)).OrderByDescending(r => r.At).Select(r =>
@@ -249,13 +241,10 @@ api.MapGet("", (HttpRequest request) =>
                     redemptionDate = Stamp(r.At), redemptionTxnNo = r.TxNo, rsValue = r.Cards.Sum(g => g.Amount).ToString(), status = r.Status, txNo = r.TxNo };
             }).ToList() });
         }
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(new object[] { new {
-            contractor_BP = Store.Pad(c.Bp), cont_LNAME = c.LastName, cont_FNAME = c.FirstName,
-            consumed = store.Consumed(c.Bp, ThisYear).ToString(), earned_TY = store.Earned(c.Bp, ThisYear).ToString(),
-            earned_LY = store.Earned(c.Bp, LastYear).ToString(), balance = store.Balance(c.Bp).ToString() } }));
-    }
+    return ForContractor(request, c => Envelope(new object[] { new {
+        contractor_BP = Store.Pad(c.Bp), cont_LNAME = c.LastName, cont_FNAME = c.FirstName,
+        consumed = store.Consumed(c.Bp, ThisYear).ToString(), earned_TY = store.Earned(c.Bp, ThisYear).ToString(),
+        earned_LY = store.Earned(c.Bp, LastYear).ToString(), balance = store.Balance(c.Bp).ToString() } }));
 });
 
 api.MapPost("", async (HttpRequest request) =>
@@ -313,51 +302,32 @@ api.MapGet("/giftcards/loyaltyActivateGiftCards", (HttpRequest request) =>
 });
 
 // Purchases, volumes and DPU (volume the contractor claims against a dealer's sales).
-api.MapGet("/transaction/getDetails", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(store.Purchases
-            .Where(p => Store.Same(p.Contractor, c.Bp) && InRange(p.At, Query(request, "startdate"), Query(request, "enddate"))).OrderByDescending(p => p.At)
-            .Select(p =>
-            {
-                Dealer dealer = store.Dealer(p.Dealer);
-                string points = store.PointsOf(p).ToString();
-                return new { actual_POINTS = points, qual_POINTS = points, product_NAME = p.Prod, contractor_FNAME = c.FirstName, contractor_LNAME = c.LastName,
-                    dealer_FNAME = dealer?.Name ?? "", dealer_LNAME = "", ma_OBJECT_ID = p.Id, contractor = Store.Pad(c.Bp), amount = p.Volume.ToString(),
-                    txn_TYPE = "PURCHASE", category = store.Product(p.Prod)?.Category ?? "", sdate = Ymd(p.At), dealer_ID = Store.Pad(p.Dealer), points, stime = p.Time };
-            })));
-    }
-});
+api.MapGet("/transaction/getDetails", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(store.Purchases
+        .Where(p => Store.Same(p.Contractor, c.Bp) && InRange(p.At, Query(request, "startdate"), Query(request, "enddate"))).OrderByDescending(p => p.At)
+        .Select(p =>
+        {
+            Dealer dealer = store.Dealer(p.Dealer);
+            string points = store.PointsOf(p).ToString();
+            return new { actual_POINTS = points, qual_POINTS = points, product_NAME = p.Prod, contractor_FNAME = c.FirstName, contractor_LNAME = c.LastName,
+                dealer_FNAME = dealer?.Name ?? "", dealer_LNAME = "", ma_OBJECT_ID = p.Id, contractor = Store.Pad(c.Bp), amount = p.Volume.ToString(),
+                txn_TYPE = "PURCHASE", category = store.Product(p.Prod)?.Category ?? "", sdate = Ymd(p.At), dealer_ID = Store.Pad(p.Dealer), points, stime = p.Time };
+        }))));
 
-api.MapGet("/transaction/getDPUDetails", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(store.Claims
-            .Where(k => Store.Same(k.Contractor, c.Bp) && InRange(k.At, Query(request, "startdate"), Query(request, "enddate"))).OrderByDescending(k => k.At)
-            .Select(k => new { product = k.Prod, status = k.Status, dealer = Store.Pad(k.Dealer), source = k.Source, client = "", dealer_NAME = store.Dealer(k.Dealer)?.Name ?? "",
-                contractor = Store.Pad(c.Bp), cntr_REG_DATE = Ymd(k.At), ms_POINTS = k.Points.ToString(), dealer_CONFIRMED_VOL = k.Confirmed.ToString(), contractor_VOL = k.Volume.ToString() })));
-    }
-});
+api.MapGet("/transaction/getDPUDetails", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(store.Claims
+        .Where(k => Store.Same(k.Contractor, c.Bp) && InRange(k.At, Query(request, "startdate"), Query(request, "enddate"))).OrderByDescending(k => k.At)
+        .Select(k => new { product = k.Prod, status = k.Status, dealer = Store.Pad(k.Dealer), source = k.Source, client = "", dealer_NAME = store.Dealer(k.Dealer)?.Name ?? "",
+            contractor = Store.Pad(c.Bp), cntr_REG_DATE = Ymd(k.At), ms_POINTS = k.Points.ToString(), dealer_CONFIRMED_VOL = k.Confirmed.ToString(), contractor_VOL = k.Volume.ToString() }))));
 
-api.MapGet("/volume/details", (HttpRequest request) =>
+api.MapGet("/volume/details", (HttpRequest request) => ForContractor(request, c =>
 {
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        int Volume(string category, Func<DateTime, bool> when) =>
-            store.Purchases.Where(p => Store.Same(p.Contractor, c.Bp) && store.Product(p.Prod)?.Category == category && when(p.At)).Sum(p => p.Volume);
-        return Json(Envelope(store.Products.Select(p => p.Category).Distinct()
-            .Select(category => new { contractor = Store.Pad(c.Bp), category, vol_ty = Volume(category, ThisYear).ToString(), vol_ly = Volume(category, LastYear).ToString() })
-            .Where(row => row.vol_ty != "0" || row.vol_ly != "0")));
-    }
-});
+    int Volume(string category, Func<DateTime, bool> when) =>
+        store.Purchases.Where(p => Store.Same(p.Contractor, c.Bp) && store.Product(p.Prod)?.Category == category && when(p.At)).Sum(p => p.Volume);
+    return Envelope(store.Products.Select(p => p.Category).Distinct()
+        .Select(category => new { contractor = Store.Pad(c.Bp), category, vol_ty = Volume(category, ThisYear).ToString(), vol_ly = Volume(category, LastYear).ToString() })
+        .Where(row => row.vol_ty != "0" || row.vol_ly != "0"));
+}));
 
 api.MapGet("/Product/getAllCategories", () =>
 {
@@ -414,16 +384,9 @@ api.MapGet("/Dealer/getDetails", (HttpRequest request) =>
     }
 });
 
-api.MapGet("/Dealer/getPrefDealer", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(c.PreferredDealers.Select(store.Dealer).Where(d => d != null)
-            .Select(d => new { dealer_NAME = d.Name, dealer = Store.Pad(d.Code), contractor = Store.Pad(c.Bp), city = d.City, role = d.Type })));
-    }
-});
+api.MapGet("/Dealer/getPrefDealer", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(c.PreferredDealers.Select(store.Dealer).Where(d => d != null)
+        .Select(d => new { dealer_NAME = d.Name, dealer = Store.Pad(d.Code), contractor = Store.Pad(c.Bp), city = d.City, role = d.Type }))));
 
 api.MapPost("/Dealer/addPrefDealer", async (HttpRequest request) =>
 {
@@ -509,15 +472,8 @@ api.MapPost("/Dealer/contractorSearchAdd", async (HttpRequest request) =>
     }
 });
 
-api.MapGet("/barcode/usersBarcodePoints", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(new object[] { new { contractor_BP = Store.Pad(c.Bp), points = store.Scans.Where(s => Store.Same(s.Contractor, c.Bp)).Sum(s => s.Points).ToString() } }));
-    }
-});
+api.MapGet("/barcode/usersBarcodePoints", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(new object[] { new { contractor_BP = Store.Pad(c.Bp), points = store.Scans.Where(s => Store.Same(s.Contractor, c.Bp)).Sum(s => s.Points).ToString() } })));
 
 api.MapGet("/barcode/usersTransactionView", (HttpRequest request) =>
 {
@@ -577,15 +533,8 @@ object LeadReply(JsonNode d, string message)
     return new JsonObject { ["d"] = reply };
 }
 
-api.MapGet("/leads/getLeads", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(store.Leads.Where(l => Store.Same(l.Contractor, c.Bp)).OrderByDescending(l => l.At).Select(LeadRow)));
-    }
-});
+api.MapGet("/leads/getLeads", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(store.Leads.Where(l => Store.Same(l.Contractor, c.Bp)).OrderByDescending(l => l.At).Select(LeadRow))));
 
 api.MapPost("/leads/updateLeads", async (HttpRequest request) =>
 {
@@ -624,18 +573,11 @@ api.MapPost("/leads/addSite", async (HttpRequest request) =>
 });
 
 // Visualization: uploads, the tracker list, and shares by e-mail (the mail service is this console).
-api.MapGet("/visualization/tracker", (HttpRequest request) =>
-{
-    lock (store)
-    {
-        Contractor c = store.Contractor(Query(request, "BP"));
-        if (c == null) return Json(Refusal("BP number is not registered."));
-        return Json(Envelope(store.Visualizations.Where(v => Store.Same(v.Contractor, c.Bp)).OrderByDescending(v => v.At).Select(v => new {
-            oppid = v.Oppid, type = v.Type, category = v.Category, status = v.Status, created_at = v.At.ToString("dd/MM/yyyy"), reject_reason = v.RejectReason,
-            created_by = c.Name, imageid = v.Image, docketNumber = v.Docket, courierdate = v.CourierDay == null ? "" : DateTime.Today.AddDays(v.CourierDay.Value).ToString("dd/MM/yyyy"),
-            couriercompanyname = v.Courier, customer_name = v.CustomerName, customer_mobno = v.CustomerMobile, forwarded = v.Forwarded })));
-    }
-});
+api.MapGet("/visualization/tracker", (HttpRequest request) => ForContractor(request, c =>
+    Envelope(store.Visualizations.Where(v => Store.Same(v.Contractor, c.Bp)).OrderByDescending(v => v.At).Select(v => new {
+        oppid = v.Oppid, type = v.Type, category = v.Category, status = v.Status, created_at = v.At.ToString("dd/MM/yyyy"), reject_reason = v.RejectReason,
+        created_by = c.Name, imageid = v.Image, docketNumber = v.Docket, courierdate = v.CourierDay == null ? "" : DateTime.Today.AddDays(v.CourierDay.Value).ToString("dd/MM/yyyy"),
+        couriercompanyname = v.Courier, customer_name = v.CustomerName, customer_mobno = v.CustomerMobile, forwarded = v.Forwarded }))));
 
 api.MapGet("/visualization/share", (HttpRequest request) =>
 {
