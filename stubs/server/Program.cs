@@ -49,7 +49,7 @@ bool LastYear(DateTime at) => at.Year == DateTime.Today.Year - 1;
 object Envelope(IEnumerable<object> data) => new { status = "0", message = "Success", data = data.ToList() };
 object Refusal(string message) => new { status = "1", message, data = new object[0] };
 object Status(string status, string message) => new { status, message };
-object Metadata(string set, string id) => new { id = "/v1/msscanner/" + set + "('" + id + "')", uri = "/v1/msscanner/" + set + "('" + id + "')", type = "ZLOYALTY_SRV." + set };
+object Metadata(string set, string id) => new { id = "/v1/msscanner/" + set + "('" + id + "')", uri = "/v1/msscanner/" + set + "('" + id + "')", type = "Server." + set };
 
 // A GET answered for the contractor whose BP is in the query, or refused when the BP is unknown.
 IResult ForContractor(HttpRequest request, Func<Contractor, object> answer)
