@@ -8,6 +8,7 @@ using Android.Widget;
 using Xamarin.Forms;
 using ContractorApp.Droid;
 
+[assembly: Dependency(typeof(ContractorApp.DialerService))]
 namespace ContractorApp
 {
     public class DialerService : IDialerService

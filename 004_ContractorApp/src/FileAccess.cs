@@ -3,6 +3,7 @@ using ContractorApp.Droid;
 using ContractorApp;
 using System.IO;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ContractorApp.FileAccess))]
 namespace ContractorApp
 {
 	public class FileAccess : IFileAccess

@@ -5,6 +5,7 @@ using System;
 using Xamarin.Forms;
 using Boolean = System.Boolean;
 
+[assembly: Dependency(typeof(ContractorApp.FileConverter))]
 namespace ContractorApp
 {
     public class FileConverter : IFileConverter

@@ -3,6 +3,7 @@ using ContractorApp.Droid;
 using Android.Content;
 using ContractorApp;
 
+[assembly: Dependency(typeof(ContractorApp.OpenUrl))]
 namespace ContractorApp
 {
     public class OpenUrl : IOpenUrl

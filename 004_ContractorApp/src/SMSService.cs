@@ -5,6 +5,7 @@ using Android.Content;
 using Android.App;
 using Android.Telephony;
 
+[assembly: Dependency(typeof(ContractorApp.SMSService))]
 namespace ContractorApp
 {
     public class SMSService : ISMSService

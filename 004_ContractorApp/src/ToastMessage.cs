@@ -5,7 +5,7 @@ using Xamarin.Forms;
 using ContractorApp.Droid;
 
 
-[assembly: Dependency(typeof(ToastMessage))]
+[assembly: Dependency(typeof(ContractorApp.ToastMessage))]
 namespace ContractorApp
 {
     public class ToastMessage : IToastMessage

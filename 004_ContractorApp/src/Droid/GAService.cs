@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Gms.Analytics;
 using Android.Gms.Analytics.HitBuilders;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ContractorApp.Droid.GAService))]
 namespace ContractorApp.Droid
 {
     /// <summary>

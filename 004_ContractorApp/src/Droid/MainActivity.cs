@@ -11,13 +11,14 @@ using Xamarin.Forms.Platform.Android;
 using Android;
 using Android.Content;
 
+[assembly: Dependency(typeof(ContractorApp.Droid.MainActivity))]
 namespace ContractorApp.Droid
 {
     /// <summary>
     /// Portrait is fixed and screen size/orientation changes are handled in place, so the activity
     /// is not recreated and the dp sizes taken in OnCreate stay valid.
     /// </summary>
-    [Activity(Label = "MS Scanner", Icon = "@drawable/ms_scanner_icon_new", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "MS Scanner", Icon = "@drawable/ms_scanner_icon_new", MainLauncher = false, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait)]
     public class MainActivity : FormsApplicationActivity, IDeviceInfo
     {
         /// <summary>
@@ -56,6 +57,7 @@ namespace ContractorApp.Droid
             Forms.Init(this, bundle);
 
             ZXing.Net.Mobile.Forms.Android.Platform.Init();
+            GAService.GetGASInstance().Initialize_NativeGAS(this);
 
             // Example: 1080 px at density 3.0 gives 360 dp; the fraction is dropped by the int
             // cast.

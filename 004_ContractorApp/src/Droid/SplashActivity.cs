@@ -10,7 +10,7 @@ namespace ContractorApp.Droid
     /// Splash screen is used to take activation time like cold start aciton or Native prompts ect..
     /// </summary>
 
-    [Activity(Label = "MS Scanner", MainLauncher = false, Icon = "@drawable/ms_scanner_icon_new", Theme = "@style/Theme.Splash", NoHistory = true, ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
+    [Activity(Label = "MS Scanner", MainLauncher = true, Icon = "@drawable/ms_scanner_icon_new", Theme = "@style/Theme.Splash", NoHistory = true, ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class SplashActivity : Activity
     {
         protected override void OnCreate(Bundle bundle)
