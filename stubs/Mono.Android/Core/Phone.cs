@@ -59,8 +59,11 @@ namespace Android.Host
             below?.OnPause();
             stack.Add(activity);
             activity.OnCreate(state);
-            activity.OnStart();
-            activity.OnResume();
+            if (!activity.IsFinishing)
+            {
+                activity.OnStart();
+                activity.OnResume();
+            }
             below?.OnStop();
             return activity;
         }
