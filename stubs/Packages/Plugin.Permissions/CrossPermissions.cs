@@ -37,18 +37,44 @@ namespace Plugin.Permissions
 
     class ActivityPermissions : IPermissions
     {
-        // TODO(packages): ask Android.Host.Phone.Current.CheckSelfPermission / RequestPermissions once "droid" adds them to Activity.
-        public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission) =>
-            Task.FromResult(PermissionStatus.Granted);
+        /// <summary>The request code the plugin's requests carry back to the activity.</summary>
+        const int RequestCode = 25;
 
-        public async Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions)
+        static string ManifestName(Permission permission)
         {
-            var results = new Dictionary<Permission, PermissionStatus>();
-            foreach (var permission in permissions)
-                results[permission] = await CheckPermissionStatusAsync(permission);
-            return results;
+            switch (permission)
+            {
+                case Permission.Camera: return global::Android.Manifest.Permission.Camera;
+                default: throw new ArgumentOutOfRangeException(nameof(permission));
+            }
         }
 
+        static PermissionStatus Status(global::Android.App.Activity activity, Permission permission) =>
+            activity != null && activity.CheckSelfPermission(ManifestName(permission)) == global::Android.Content.PM.Permission.Granted
+                ? PermissionStatus.Granted
+                : PermissionStatus.Denied;
+
+        public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission) =>
+            Task.FromResult(Status(global::Android.Host.Phone.Current, permission));
+
+        /// <summary>Asks the activity in front for the permissions not yet held, then reads what it holds.</summary>
+        public Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions)
+        {
+            var activity = global::Android.Host.Phone.Current;
+            var missing = new List<string>();
+            foreach (var permission in permissions)
+                if (Status(activity, permission) != PermissionStatus.Granted)
+                    missing.Add(ManifestName(permission));
+            if (activity != null && missing.Count > 0)
+                activity.RequestPermissions(missing.ToArray(), RequestCode);
+
+            var results = new Dictionary<Permission, PermissionStatus>();
+            foreach (var permission in permissions)
+                results[permission] = Status(activity, permission);
+            return Task.FromResult(results);
+        }
+
+        /// <summary>The stand-in phone's user has never turned a request down, so there is nothing to explain.</summary>
         public Task<bool> ShouldShowRequestPermissionRationaleAsync(Permission permission) =>
             Task.FromResult(false);
     }
