@@ -1,14 +1,12 @@
 using System;
 using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace ContractorApp.Tests
 {
-    /// <summary>The server stand-in as a process on a free port, with its console output.</summary>
+    /// <summary>The server stand-in as a process on a free port, with its console output (the SMS and mails it stands in for).</summary>
     public sealed class Server : IDisposable
     {
         static readonly TimeSpan timeout = TimeSpan.FromSeconds(30);
@@ -18,11 +16,9 @@ namespace ContractorApp.Tests
 
         public Server()
         {
-            int port = FreePort();
-            BaseUri = $"http://127.0.0.1:{port}/";
             var start = new ProcessStartInfo("dotnet")
             {
-                ArgumentList = { Paths.Built("stubs/server", "Server.dll"), "--port", port.ToString() },
+                ArgumentList = { Paths.Built("stubs/server", "Server.dll"), "--port", "0" },
                 RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false
             };
             process = Process.Start(start);
@@ -30,10 +26,11 @@ namespace ContractorApp.Tests
             process.ErrorDataReceived += (sender, e) => Append(e.Data);
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
-            WaitUntil(() => Accepts(port), "the server to listen on port " + port);
+            ApiUri = WaitForOutput(@"listening on (http://\S+)").Groups[1].Value + "/v1/msscanner";
         }
 
-        public string BaseUri { get; }
+        /// <summary>The web service's base URI, as the app takes it in CONTRACTOR_API_URI.</summary>
+        public string ApiUri { get; }
 
         /// <summary>Everything the server has written to its console so far.</summary>
         public string Output
@@ -41,11 +38,17 @@ namespace ContractorApp.Tests
             get { lock (output) return output.ToString(); }
         }
 
-        /// <summary>Waits for a line of the console output that matches the pattern and returns the match.</summary>
+        /// <summary>Waits until the console output matches the pattern and returns the first match.</summary>
         public Match WaitForOutput(string pattern)
         {
-            Match match = null;
-            WaitUntil(() => (match = Regex.Match(Output, pattern)).Success, "the server to print " + pattern);
+            var deadline = DateTime.UtcNow + timeout;
+            Match match;
+            while (!(match = Regex.Match(Output, pattern)).Success)
+            {
+                if (process.HasExited || DateTime.UtcNow > deadline)
+                    throw new InvalidOperationException($"The server did not print {pattern}; its output:\n{Output}");
+                Thread.Sleep(50);
+            }
             return match;
         }
 
@@ -54,42 +57,6 @@ namespace ContractorApp.Tests
             if (line != null)
                 lock (output)
                     output.AppendLine(line);
-        }
-
-        void WaitUntil(Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + timeout;
-            while (!condition())
-            {
-                if (process.HasExited || DateTime.UtcNow > deadline)
-                    throw new InvalidOperationException($"Gave up waiting for {what}; server output:\n{Output}");
-                Thread.Sleep(50);
-            }
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        static bool Accepts(int port)
-        {
-            try
-            {
-                using (var client = new TcpClient())
-                {
-                    client.Connect(IPAddress.Loopback, port);
-                    return true;
-                }
-            }
-            catch (SocketException)
-            {
-                return false;
-            }
         }
 
         public void Dispose()
