@@ -115,14 +115,16 @@ namespace AndroidHost
                         Console.WriteLine("! no open dialog with that button");
                     return;
                 case "scan":
-                    Scan(line.Substring("scan".Length).Trim());
-                    return;
                 case "tap":
                 case "type":
                 case "date":
                 case "pick":
                     var target = key == null ? null : screen.Find(key);
-                    if (target == null)
+                    if ((Phone.Current as FormsApplicationActivity)?.Platform?.Dialogs.Count > 0)
+                        Console.WriteLine("! a dialog is open: answer it or press back");
+                    else if (command == "scan")
+                        Scan(line.Substring("scan".Length).Trim());
+                    else if (target == null)
                         Console.WriteLine($"! nothing on screen is {key}");
                     else if (target is VisualElement visual && !Enabled(visual))
                         Console.WriteLine($"! {key} is disabled");
@@ -159,12 +161,6 @@ namespace AndroidHost
                 case Page tab when tab.Parent is TabbedPage tabs:
                     tabs.CurrentPage = tab;
                     return;
-                case Cell cell when cell.Parent is ListView list:
-                    list.NotifyRowTapped(list.TemplatedItems.IndexOf(cell), cell);
-                    return;
-                case IButtonController button:
-                    button.SendClicked();
-                    return;
                 case Switch toggle:
                     toggle.IsToggled = !toggle.IsToggled;
                     return;
@@ -172,14 +168,27 @@ namespace AndroidHost
                     check.IsChecked = !check.IsChecked;
                     return;
             }
-            // A tap lands on the view and goes to the nearest one, itself or a container, that listens for taps.
+            // A tap lands on the view and goes to the nearest one, itself or a container, that takes taps.
             for (var element = target as Element; element != null; element = element.Parent)
-                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+            {
+                if (element is IButtonController button)
                 {
-                    foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().Where(t => t.NumberOfTapsRequired == 1).ToList())
-                        tap.SendTapped(view);
+                    button.SendClicked();
                     return;
                 }
+                var taps = (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().Where(t => t.NumberOfTapsRequired == 1).ToList();
+                if (taps?.Count > 0)
+                {
+                    foreach (var tap in taps)
+                        tap.SendTapped((View)element);
+                    return;
+                }
+                if (element is Cell cell && cell.Parent is ListView list)
+                {
+                    list.NotifyRowTapped(list.TemplatedItems.IndexOf(cell), cell);
+                    return;
+                }
+            }
             Console.WriteLine($"! {key} does not respond to a tap");
         }
 

@@ -90,8 +90,6 @@ namespace AndroidHost
         void Add(object target, string description)
         {
             names.TryGetValue(target, out string name);
-            if (name == null && target is ToolbarItem item && !string.IsNullOrEmpty(item.Name))
-                name = item.Name;
             var entry = new Item { Target = target, Name = name, Text = Shown(target) };
             items.Add(entry);
             text.AppendLine($"{items.Count} {name ?? "-"} {description}");

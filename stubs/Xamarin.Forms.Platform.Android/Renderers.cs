@@ -48,6 +48,8 @@ namespace Xamarin.Forms.Platform.Android
 
         public Context Context { get; }
 
+        public global::Android.Content.Res.Resources Resources => Context.Resources;
+
         public TElement Element { get; private set; }
 
         VisualElement IVisualElementRenderer.Element => Element;
@@ -130,6 +132,16 @@ namespace Xamarin.Forms.Platform.Android
             base.OnElementChanged(e);
             if (e.NewElement != null && Control == null)
                 SetNativeControl(new global::Android.Widget.EditText(Context));
+        }
+    }
+
+    public static class ResourceManager
+    {
+        /// <summary>The app's drawable of that file name ("icon.png" is the drawable "icon"), or null when the app has none.</summary>
+        public static global::Android.Graphics.Drawables.Drawable GetDrawable(this global::Android.Content.Res.Resources resource, string name)
+        {
+            int id = resource.GetIdentifier(System.IO.Path.GetFileNameWithoutExtension(name), "drawable", Forms.Context.PackageName);
+            return id == 0 ? null : resource.GetDrawable(id);
         }
     }
 
