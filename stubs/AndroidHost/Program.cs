@@ -28,7 +28,7 @@ namespace AndroidHost
         static readonly List<string> phoneLines = new List<string>();
         static readonly List<Task> pending = new List<Task>();
         static readonly HttpWatch http = new HttpWatch();
-        static bool ended;
+        static bool ended, crashed;
         static Screen screen;
 
         static int Main()
@@ -45,7 +45,7 @@ namespace AndroidHost
                 return 2;
             }
             if (!Run(() => Phone.Launch(activity)))
-                return 1;
+                return crashed ? 1 : 0;
             for (string line; (line = Console.ReadLine()) != null;)
             {
                 line = line.Trim();
@@ -54,7 +54,7 @@ namespace AndroidHost
                 if (line == "quit")
                     break;
                 if (!Run(() => Execute(line)))
-                    return 1;
+                    return crashed ? 1 : 0;
             }
             return 0;
         }
@@ -66,18 +66,29 @@ namespace AndroidHost
         /// <summary>Does one thing, lets the app settle and shows the screen; false when the app has ended.</summary>
         static bool Run(Action action)
         {
+            string text;
             try
             {
                 action();
                 MainThread.RunUntilIdle(settleTimeout, timerHorizon, quiet, () => http.Busy || pending.Any(task => !task.IsCompleted));
+                text = Show();
             }
             catch (Exception exception)
             {
                 // As on Android, an exception nobody catches on the main thread ends the app.
                 Console.Error.WriteLine(exception);
-                Console.WriteLine($"! crash {exception.GetType().FullName}: {exception.Message}");
-                ended = true;
+                text = $"! crash {exception.GetType().FullName}: {exception.Message}\n";
+                ended = crashed = true;
             }
+            Console.Write(text);
+            if (ended)
+                Console.WriteLine("app ended");
+            Console.WriteLine(EndOfScreen);
+            return !ended;
+        }
+
+        static string Show()
+        {
             string[] lines;
             lock (phoneLines)
             {
@@ -87,15 +98,9 @@ namespace AndroidHost
             if (Phone.Running)
             {
                 screen = new Screen((Phone.Current as FormsApplicationActivity)?.Platform, lines);
-                Console.Write(screen.Text);
+                return screen.Text;
             }
-            else
-                foreach (var phoneLine in lines)
-                    Console.WriteLine("phone " + phoneLine);
-            if (ended)
-                Console.WriteLine("app ended");
-            Console.WriteLine(EndOfScreen);
-            return !ended;
+            return string.Concat(lines.Select(line => "phone " + line + Environment.NewLine));
         }
 
         static void Execute(string line)
