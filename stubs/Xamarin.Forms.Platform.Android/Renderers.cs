@@ -5,6 +5,8 @@ using System;
 using System.ComponentModel;
 using Android.Content;
 using Xamarin.Forms.Platform.Android;
+using EditText = Android.Widget.EditText;
+using TextView = Android.Widget.TextView;
 
 namespace Xamarin.Forms
 {
@@ -82,10 +84,20 @@ namespace Xamarin.Forms.Platform.Android
         public TNativeView Control { get; private set; }
 
         protected void SetNativeControl(TNativeView control) => Control = control;
+
+        /// <summary>The native control the element is shown in, made when the renderer first gets an element.</summary>
+        protected virtual TNativeView CreateNativeControl() => default;
+
+        protected override void OnElementChanged(ElementChangedEventArgs<TView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(CreateNativeControl());
+        }
     }
 
     /// <summary>The edit box an Entry is shown in.</summary>
-    public class FormsEditText : global::Android.Widget.EditText
+    public class FormsEditText : EditText
     {
         public FormsEditText(Context context) : base(context) { }
     }
@@ -97,42 +109,27 @@ namespace Xamarin.Forms.Platform.Android
         [Obsolete("This constructor is obsolete as of version 2.5. Please use EntryRenderer(Context) instead.")]
         public EntryRenderer() { }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(new FormsEditText(Context));
-        }
+        protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
     }
 
-    public class LabelRenderer : ViewRenderer<Label, global::Android.Widget.TextView>
+    public class LabelRenderer : ViewRenderer<Label, TextView>
     {
         public LabelRenderer(Context context) : base(context) { }
 
         [Obsolete("This constructor is obsolete as of version 2.5. Please use LabelRenderer(Context) instead.")]
         public LabelRenderer() { }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(new global::Android.Widget.TextView(Context));
-        }
+        protected override TextView CreateNativeControl() => new TextView(Context);
     }
 
-    public class PickerRenderer : ViewRenderer<Picker, global::Android.Widget.EditText>
+    public class PickerRenderer : ViewRenderer<Picker, EditText>
     {
         public PickerRenderer(Context context) : base(context) { }
 
         [Obsolete("This constructor is obsolete as of version 2.5. Please use PickerRenderer(Context) instead.")]
         public PickerRenderer() { }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Picker> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(new global::Android.Widget.EditText(Context));
-        }
+        protected override EditText CreateNativeControl() => new EditText(Context);
     }
 
     public static class ResourceManager
