@@ -1,6 +1,8 @@
 // Stands in for XLabs.Platform (XLabs.Platform.Device and XLabs.Platform.Services): the device,
-// its display and its network as the Android head registers them; nothing reads their members.
+// its display, its network and its media picker (camera and gallery, in Media.cs) as the Android
+// head registers them.
 using XLabs.Platform.Services;
+using XLabs.Platform.Services.Media;
 
 namespace XLabs.Platform.Services
 {
@@ -19,6 +21,8 @@ namespace XLabs.Platform.Device
     {
         IDisplay Display { get; }
         INetwork Network { get; }
+
+        IMediaPicker MediaPicker { get; }
     }
 
     public class AndroidDevice : IDevice
@@ -36,6 +40,8 @@ namespace XLabs.Platform.Device
         public IDisplay Display { get; }
 
         public INetwork Network { get; }
+
+        public IMediaPicker MediaPicker { get; } = new MediaPicker();
 
         class AndroidDisplay : IDisplay
         {

@@ -52,5 +52,7 @@ namespace XLabs.Ioc
         {
             current = resolver;
         }
+
+        public static T Resolve<T>() where T : class => current.Resolve<T>();
     }
 }

@@ -71,16 +71,3 @@ namespace XLabs.Platform.Services.Media
         }
     }
 }
-
-namespace XLabs.Platform.Device
-{
-    public partial interface IDevice
-    {
-        IMediaPicker MediaPicker { get; }
-    }
-
-    public partial class AndroidDevice
-    {
-        public IMediaPicker MediaPicker { get; } = new MediaPicker();
-    }
-}
