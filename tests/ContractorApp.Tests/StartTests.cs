@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace ContractorApp.Tests
+{
+    /// <summary>Issue 2: the app starts through Android's launcher on the login page, or on the stored user's page.</summary>
+    public class StartTests
+    {
+        [Fact]
+        public void StartsOnLoginWithoutAStoredUserAndOnDealerScanningWithAStoredDealer()
+        {
+            using (var host = new Host())
+            {
+                Assert.Contains("page G_Login", host.Screen);
+                Assert.Contains(" entBPNumber Entry ", host.Screen);
+                Assert.Contains(" entPassword Entry password ", host.Screen);
+            }
+
+            var dealer = new Dictionary<string, string>
+            {
+                ["username"] = "2000001",
+                ["password"] = "dealer1",
+                ["loginInfo"] = "{\"message\":\"Login successful.\",\"status\":\"0\",\"resulte\":{\"employeeId\":null,\"name\":null}," +
+                    "\"resultd\":{\"dealercode\":\"0002000001\",\"dealername\":\"Sharma Paint House\",\"role\":\"DEALER\",\"city\":\"Jaipur\"}}"
+            };
+            using (var server = new Server())
+            using (var host = new Host(server.ApiUri, dealer))
+                Assert.Contains("page G_DealerBarcodeScanning", host.Screen);
+        }
+    }
+}
