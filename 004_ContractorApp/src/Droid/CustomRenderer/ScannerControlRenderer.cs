@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Widget;
 using Com.Cognex.Dataman.Sdk;
 using Com.Cognex.Mobile.Barcode.Sdk;
 using ContractorApp.Droid.CustomRenderer;
@@ -18,7 +17,7 @@ namespace ContractorApp.Droid.CustomRenderer
     /// the device's callbacks. A call the device fails is reported as a connection that ended with
     /// ScannerExceptions.Other, carrying the failure's message.
     /// </summary>
-    public class ScannerControlRenderer : ViewRenderer<ScannerControl, RelativeLayout>, IScannerControlHandler,
+    public class ScannerControlRenderer : ViewRenderer<ScannerControl, Android.Widget.RelativeLayout>, IScannerControlHandler,
         ReaderDevice.IReaderDeviceListener, ReaderDevice.IOnConnectionCompletedListener, ReaderDevice.IOnSymbologyListener, DataManSystem.IOnResponseReceivedListener
     {
         private ReaderDevice readerDevice;
@@ -38,7 +37,7 @@ namespace ContractorApp.Droid.CustomRenderer
             {
                 if (Control == null)
                 {
-                    SetNativeControl(new RelativeLayout(Context));
+                    SetNativeControl(new Android.Widget.RelativeLayout(Context));
                 }
                 e.NewElement.Handler = this;
             }
