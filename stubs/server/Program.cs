@@ -1,7 +1,8 @@
 // Stand-in for the app's web service (CommonData.uri, ".../v1/msscanner"): every route the app calls,
 // answered from the records in Store with the wire names the app's DAO classes read. The SMS gateway
 // and the mail service are stood in for by lines on this console. Start: dotnet Server.dll --port N
-// (0 picks a free port); it prints "listening on http://127.0.0.1:N" once ready.
+// (0 picks a free port) [--data FILE, records other than data.json's]; it prints "listening on
+// http://127.0.0.1:N" once ready.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,7 +29,8 @@ using Server;
 CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 int portIndex = Array.IndexOf(args, "--port");
 int port = portIndex >= 0 && portIndex + 1 < args.Length ? int.Parse(args[portIndex + 1]) : 5123;
-Store store = Store.Load(Path.Combine(AppContext.BaseDirectory, "data.json"));
+int dataIndex = Array.IndexOf(args, "--data");
+Store store = Store.Load(dataIndex >= 0 && dataIndex + 1 < args.Length ? args[dataIndex + 1] : Path.Combine(AppContext.BaseDirectory, "data.json"));
 JsonSerializerOptions wire = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
 WebApplicationBuilder builder = WebApplication.CreateBuilder();

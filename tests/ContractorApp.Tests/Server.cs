@@ -14,13 +14,19 @@ namespace ContractorApp.Tests
         readonly Process process;
         readonly StringBuilder output = new StringBuilder();
 
-        public Server()
+        /// <param name="dataFile">Records to start from in place of the server's data.json; none when null.</param>
+        public Server(string dataFile = null)
         {
             var start = new ProcessStartInfo("dotnet")
             {
                 ArgumentList = { Paths.Built("stubs/server", "Server.dll"), "--port", "0" },
                 RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false
             };
+            if (dataFile != null)
+            {
+                start.ArgumentList.Add("--data");
+                start.ArgumentList.Add(dataFile);
+            }
             process = Process.Start(start);
             process.OutputDataReceived += (sender, e) => Append(e.Data);
             process.ErrorDataReceived += (sender, e) => Append(e.Data);
