@@ -306,7 +306,7 @@ namespace ContractorApp {
 					lblBPNo.Text = d.data [0].bpnumber;
 					lblMobNo.Text = d.data [0].mobileNumber;
 					lblLoyalty.Text = d.data [0].loyaltyProgram;
-					lblDealerLink.Text = d.data [0].dealerFname + " " + d.data [0].lastName;
+					lblDealerLink.Text = d.data [0].dealerFname + " " + d.data [0].dealerLname;
 					lblTierStatus.Text = d.data [0].tierstatus;
 					lblDealerCode.Text = d.data [0].dealerlinkage;
 

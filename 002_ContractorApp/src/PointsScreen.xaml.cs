@@ -90,7 +90,7 @@ namespace ContractorApp
                     actLoadIndicator.IsVisible = true;
                     base.IsBusy = true;
 
-                    p = JsonConvert.DeserializeObject<DAOPoints>(await new CommonService().getGetResult(CommonData.getBaseUri() + CommonData.getLoyaltyPointsOfUser(CommonData.profileInfo.data[0].bpnumber)));
+                    p = JsonConvert.DeserializeObject<DAOPoints>(await new CommonService().getGetResult(CommonData.getBaseUri() + CommonData.getPointsUrl(CommonData.profileInfo.data[0].bpnumber)));
 
                     // Null or empty data shows zeros for every figure and leaves the redeem image
                     // hidden.
