@@ -221,30 +221,30 @@ api.MapPost("/Profile/leadCreation", async (HttpRequest request) =>
     }
 });
 
-// Loyalty points, the gift catalogue, redemptions and gift cards. The app calls points, gift history
-// and redemption on the bare base path, since their URL properties are never set.
+// Loyalty points, the gift catalogue, redemptions and gift cards. The app calls gift history and
+// redemption on the bare base path, since their URL properties are never set.
+api.MapGet("/points/getDetails", (HttpRequest request) => ForContractor(request, c => Envelope(new object[] { new {
+    contractor_BP = Store.Pad(c.Bp), cont_LNAME = c.LastName, cont_FNAME = c.FirstName,
+    consumed = store.Consumed(c.Bp, ThisYear).ToString(), earned_TY = store.Earned(c.Bp, ThisYear).ToString(),
+    earned_LY = store.Earned(c.Bp, LastYear).ToString(), balance = store.Balance(c.Bp).ToString() } })));
+
 api.MapGet("", (HttpRequest request) =>
 {
-    if (request.Query.ContainsKey("User"))
-        lock (store)
+    lock (store)
+    {
+        string bp = Query(request, "User");
+        return Json(new { giftHistory = store.Redemptions.Where(r => Store.Same(r.Contractor, bp)).OrderByDescending(r => r.At).Select(r =>
         {
-            string bp = Query(request, "User");
-            return Json(new { giftHistory = store.Redemptions.Where(r => Store.Same(r.Contractor, bp)).OrderByDescending(r => r.At).Select(r =>
-            {
-                Gift gift = store.Gift(r.GiftCode);
-                return new {
-                    contractor = Store.Pad(r.Contractor), createdOn = Stamp(r.At), giftCardNoList = r.Cards.Select(g => g.Number).ToList(),
-                    giftCardValueList = r.Cards.Select(g => g.Amount.ToString()).ToList(),
-                    giftCards = r.Cards.Select(g => new { amount = g.Amount.ToString(), giftCardNumber = g.Number }).ToList(),
-                    giftCode = r.GiftCode, giftDesc = gift?.Description ?? "", giftName = gift?.Name ?? "", giftStatus = r.GiftStatus, giftType = gift?.Category ?? "",
-                    modifiedBy = "ContractorApp", modifiedOn = Stamp(r.Modified), ptsConsumed = r.Points.ToString(), quarter = "Q" + ((r.At.Month - 1) / 3 + 1),
-                    redemptionDate = Stamp(r.At), redemptionTxnNo = r.TxNo, rsValue = r.Cards.Sum(g => g.Amount).ToString(), status = r.Status, txNo = r.TxNo };
-            }).ToList() });
-        }
-    return ForContractor(request, c => Envelope(new object[] { new {
-        contractor_BP = Store.Pad(c.Bp), cont_LNAME = c.LastName, cont_FNAME = c.FirstName,
-        consumed = store.Consumed(c.Bp, ThisYear).ToString(), earned_TY = store.Earned(c.Bp, ThisYear).ToString(),
-        earned_LY = store.Earned(c.Bp, LastYear).ToString(), balance = store.Balance(c.Bp).ToString() } }));
+            Gift gift = store.Gift(r.GiftCode);
+            return new {
+                contractor = Store.Pad(r.Contractor), createdOn = Stamp(r.At), giftCardNoList = r.Cards.Select(g => g.Number).ToList(),
+                giftCardValueList = r.Cards.Select(g => g.Amount.ToString()).ToList(),
+                giftCards = r.Cards.Select(g => new { amount = g.Amount.ToString(), giftCardNumber = g.Number }).ToList(),
+                giftCode = r.GiftCode, giftDesc = gift?.Description ?? "", giftName = gift?.Name ?? "", giftStatus = r.GiftStatus, giftType = gift?.Category ?? "",
+                modifiedBy = "ContractorApp", modifiedOn = Stamp(r.Modified), ptsConsumed = r.Points.ToString(), quarter = "Q" + ((r.At.Month - 1) / 3 + 1),
+                redemptionDate = Stamp(r.At), redemptionTxnNo = r.TxNo, rsValue = r.Cards.Sum(g => g.Amount).ToString(), status = r.Status, txNo = r.TxNo };
+        }).ToList() });
+    }
 });
 
 api.MapPost("", async (HttpRequest request) =>
