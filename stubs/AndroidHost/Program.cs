@@ -26,6 +26,7 @@ namespace AndroidHost
         /// <summary>How long the app must stay at rest: work started off the main thread, such as a request, shows up within it.</summary>
         static readonly TimeSpan quiet = TimeSpan.FromMilliseconds(150);
         static readonly List<string> phoneLines = new List<string>();
+        static readonly List<string> launches = new List<string>();
         static readonly List<Task> pending = new List<Task>();
         static readonly HttpWatch http = new HttpWatch();
         static bool ended, crashed;
@@ -36,6 +37,7 @@ namespace AndroidHost
             Console.OutputEncoding = System.Text.Encoding.UTF8;
             DiagnosticListener.AllListeners.Subscribe(http);
             Phone.Line += line => { lock (phoneLines) phoneLines.Add(line); };
+            Phone.Launched += activity => { lock (phoneLines) launches.Add("activity " + activity.GetType().Name + Environment.NewLine); };
             Phone.Ended += () => ended = true;
 
             var activity = Assembly.Load("ContractorApp.Droid").GetTypes().FirstOrDefault(IsMainLauncher);
@@ -90,17 +92,20 @@ namespace AndroidHost
         static string Show()
         {
             string[] lines;
+            string launched;
             lock (phoneLines)
             {
                 lines = phoneLines.ToArray();
                 phoneLines.Clear();
+                launched = string.Concat(launches);
+                launches.Clear();
             }
             if (Phone.Running)
             {
                 screen = new Screen((Phone.Current as FormsApplicationActivity)?.Platform, lines);
-                return screen.Text;
+                return launched + screen.Text;
             }
-            return string.Concat(lines.Select(line => "phone " + line + Environment.NewLine));
+            return launched + string.Concat(lines.Select(line => "phone " + line + Environment.NewLine));
         }
 
         static void Execute(string line)

@@ -3,15 +3,18 @@ using Xunit;
 
 namespace ContractorApp.Tests
 {
-    /// <summary>Issue 2: the app starts through Android's launcher on the login page, or on the stored user's page.</summary>
+    /// <summary>
+    /// Issues 2 and 9: the app starts through Android's launcher, the splash first, then MainActivity,
+    /// on the login page or on the stored user's page.
+    /// </summary>
     public class StartTests
     {
         [Fact]
-        public void StartsOnLoginWithoutAStoredUserAndOnDealerScanningWithAStoredDealer()
+        public void StartsThroughSplashAndMainActivityOnLoginWithoutAStoredUserAndOnDealerScanningWithAStoredDealer()
         {
             using (var host = new Host())
             {
-                Assert.Contains("page G_Login", host.Screen);
+                Assert.StartsWith("activity SplashActivity\nactivity MainActivity\npage G_Login ", host.Screen);
                 Assert.Contains(" entBPNumber Entry ", host.Screen);
                 Assert.Contains(" entPassword Entry password ", host.Screen);
             }

@@ -42,6 +42,9 @@ namespace Android.Host
         /// <summary>A line the phone shows outside the app's page: a toast, an SMS sent, a number dialled, a URL opened.</summary>
         public static event Action<string> Line;
 
+        /// <summary>Raised when an activity is launched, before its OnCreate, as Android logs the start of each activity.</summary>
+        public static event Action<Android.App.Activity> Launched;
+
         /// <summary>Raised when the last activity has finished: the app has ended.</summary>
         public static event Action Ended;
 
@@ -56,6 +59,7 @@ namespace Android.Host
         {
             var below = Current;
             var activity = (Android.App.Activity)Activator.CreateInstance(activityType);
+            Launched?.Invoke(activity);
             below?.OnPause();
             stack.Add(activity);
             activity.OnCreate(state);
