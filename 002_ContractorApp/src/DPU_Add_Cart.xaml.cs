@@ -98,10 +98,8 @@ namespace ContractorApp
         public async void setUI()
         {
             #region SUBMIT BUTTON
-            Image imgSubmit = new Image { Source = "checkout_button.png" };
-            // One indicator and one submit image are shared by every tab; the tap handler finds
-            // the indicator as child 1 of the image's parent stack.
-            ActivityIndicator aci = new ActivityIndicator { IsEnabled = false, IsVisible = false };
+            // Each tab gets its own indicator and submit image (added with the tab below); the tap
+            // handler finds the indicator as child 1 of the tapped image's parent stack.
             TapGestureRecognizer tapGestureRecognizerSubmit = new TapGestureRecognizer();
             tapGestureRecognizerSubmit.Tapped += async delegate (object sender, EventArgs e)
             {
@@ -298,7 +296,6 @@ namespace ContractorApp
                     }
                 }
             };
-            imgSubmit.GestureRecognizers.Add(tapGestureRecognizerSubmit);
             #endregion
             
             //RETRIEVE PRODUCT TYPES & ADD TO TABS
@@ -338,10 +335,8 @@ namespace ContractorApp
 
                             sv.Content = slscroll;
                             sl.Children.Add(sv);
-                            // Adding the same aci and imgSubmit to each tab moves them into that
-                            // tab's stack, so only the last tab keeps them.
-                            sl.Children.Add(aci);
-                            sl.Children.Add(imgSubmit);
+                            sl.Children.Add(new ActivityIndicator { IsEnabled = false, IsVisible = false });
+                            sl.Children.Add(new Image { Source = "checkout_button.png", GestureRecognizers = { tapGestureRecognizerSubmit } });
                             cp.Content = sl;
                             Children.Add(cp);
                         }

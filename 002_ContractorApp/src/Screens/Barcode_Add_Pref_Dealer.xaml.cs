@@ -152,6 +152,7 @@ namespace ContractorApp.Screens
                 // search again.
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
+                imgSearch.IsEnabled = true;
                 buttonClicked = false;
                 IsBusy = false;
             }
