@@ -33,6 +33,9 @@ namespace ContractorApp.Tests
         /// <summary>Signs in and opens the barcode home; returns its screen.</summary>
         static string BarcodeHome(Host host) => host.Send("tap " + Item(SignIn(host), "barcode_scanning.png"));
 
+        /// <summary>Signs in and opens the preferred dealers from the barcode home; returns their screen.</summary>
+        static string PreferredDealers(Host host) => host.Send("tap " + Item(BarcodeHome(host), "bar_code_icon.png"));
+
         /// <summary>Signs in and opens the product lifting tabs; returns the screen (the volume tab).</summary>
         static string ProductLifting(Host host) => host.Send("tap " + Item(SignIn(host), "product_liftingpurchase_history.png"));
 
@@ -74,7 +77,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string dealers = host.Send("tap " + Item(BarcodeHome(host), "bar_code_icon.png"));
+            string dealers = PreferredDealers(host);
 
             dealers = host.Send("tap " + Item(dealers, "REMOVE", "City Colour Centre"));
             Assert.Contains("phone Toast: Dealer deleted Successfully.", dealers);
@@ -95,8 +98,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string dealers = host.Send("tap " + Item(BarcodeHome(host), "bar_code_icon.png"));
-            host.Send("tap " + Item(dealers, "SELECT", "City Colour Centre"));
+            host.Send("tap " + Item(PreferredDealers(host), "SELECT", "City Colour Centre"));
 
             string answer = host.Send("scan " + BarcodeImage.Write("4005~250.00~05/2025~MSI~SILK~15~1~A10005"));
 
@@ -194,8 +196,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string dealers = host.Send("tap " + Item(BarcodeHome(host), "bar_code_icon.png"));
-            host.Send("tap " + Item(dealers, "new_dealer.png"));
+            host.Send("tap " + Item(PreferredDealers(host), "new_dealer.png"));
 
             Assert.Contains("alert \"Error\" \"Enter a value.\"", host.Send("tap imgSearch"));
             host.Send("answer OK");
@@ -216,8 +217,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string dealers = host.Send("tap " + Item(BarcodeHome(host), "bar_code_icon.png"));
-            host.Send("tap " + Item(dealers, "SELECT", "Sharma Paint House"));
+            host.Send("tap " + Item(PreferredDealers(host), "SELECT", "Sharma Paint House"));
             string token = BarcodeImage.Write("4008~300.00~06/2025~MSI~ENAMEL~20~1~A10008");
 
             Assert.Contains("Token accepted. 20 points credited", host.Send("scan " + token));
