@@ -144,7 +144,11 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string cart = Cart(host, ProductLifting(host), "Sharma Paint House");
+            string dealers = host.Send("tap " + Item(ProductLifting(host), "add_volume_button.png"));
+            dealers = host.Send("tap " + Item(dealers, "REMOVE", "City Colour Centre"));
+            Assert.Contains("phone Toast: Dealer deleted Successfully.", dealers);
+            Assert.DoesNotContain("City Colour Centre", dealers);
+            string cart = host.Send("tap " + Item(dealers, "SELECT", "Sharma Paint House"));
             Assert.Contains("Tab \"Interior Emulsion\" selected", cart);
 
             cart = Add(host, host.Send("tap Enamel"), "Gloss Enamel", 2);
