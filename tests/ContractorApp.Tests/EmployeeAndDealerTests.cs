@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
-using System.Linq;
-using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using Xunit;
-using ZXing;
-using ZXing.QrCode;
 
 namespace ContractorApp.Tests
 {
@@ -368,10 +363,10 @@ namespace ContractorApp.Tests
             return host.Send("tap " + item.Groups[1].Value);
         }
 
-        /// <summary>Holds a QR code of the text in front of the scanner on screen.</summary>
+        /// <summary>Holds a barcode of the text in front of the scanner on screen.</summary>
         static string Scan(Host host, string text)
         {
-            string image = BarcodeImage(text);
+            string image = BarcodeImage.Write(text);
             try
             {
                 return host.Send("scan " + image);
@@ -405,44 +400,5 @@ namespace ContractorApp.Tests
             string file = Path.Combine(host.AppDataDir, "settings.json");
             return File.Exists(file) ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file)) : new Dictionary<string, string>();
         }
-
-        /// <summary>A PNG file of a QR code holding the text: grey pixels, one filter byte a row, zlib data.</summary>
-        static string BarcodeImage(string text)
-        {
-            var matrix = new QRCodeWriter().encode(text, BarcodeFormat.QR_CODE, 240, 240);
-            var pixels = new MemoryStream();
-            using (var zlib = new ZLibStream(pixels, CompressionLevel.Optimal, true))
-                for (int y = 0; y < matrix.Height; y++)
-                {
-                    zlib.WriteByte(0);
-                    for (int x = 0; x < matrix.Width; x++)
-                        zlib.WriteByte(matrix[x, y] ? (byte)0 : (byte)255);
-                }
-            var png = new MemoryStream();
-            png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
-            Chunk(png, "IHDR", BigEndian(matrix.Width).Concat(BigEndian(matrix.Height)).Concat(new byte[] { 8, 0, 0, 0, 0 }).ToArray());
-            Chunk(png, "IDAT", pixels.ToArray());
-            Chunk(png, "IEND", new byte[0]);
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-            File.WriteAllBytes(path, png.ToArray());
-            return path;
-        }
-
-        static void Chunk(Stream png, string type, byte[] data)
-        {
-            byte[] typed = Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
-            png.Write(BigEndian(data.Length));
-            png.Write(typed);
-            uint crc = 0xFFFFFFFF;
-            foreach (byte value in typed)
-            {
-                crc ^= value;
-                for (int bit = 0; bit < 8; bit++)
-                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
-            }
-            png.Write(BigEndian((int)~crc));
-        }
-
-        static byte[] BigEndian(int value) => new[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
     }
 }
