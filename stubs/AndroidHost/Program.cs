@@ -233,13 +233,17 @@ namespace AndroidHost
                 picker.SelectedIndex = index;
         }
 
-        /// <summary>Holds the picture in front of the camera of the scanner view on screen.</summary>
+        /// <summary>
+        /// Holds the picture in front of the camera of the scanner view on screen; with none, gives it
+        /// to the camera or gallery the app has open.
+        /// </summary>
         static void Scan(string path)
         {
             var scanner = screen.Targets.FirstOrDefault(target => target.GetType().GetMethod("ScanImageFile", new[] { typeof(string) }) != null);
             if (scanner == null)
             {
-                Console.WriteLine("! no scanner on screen");
+                if (!XLabs.Platform.Services.Media.MediaPicker.HandOver(path))
+                    Console.WriteLine("! no scanner on screen");
                 return;
             }
             var result = scanner.GetType().GetMethod("ScanImageFile", new[] { typeof(string) }).Invoke(scanner, new object[] { System.IO.Path.GetFullPath(path) });
