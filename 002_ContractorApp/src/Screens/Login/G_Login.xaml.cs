@@ -42,6 +42,10 @@ namespace ContractorApp.Screens.Login
         public async void nextScreeen()
         {
         }
+        public async void OnContractorClicked(object sender, System.EventArgs e)
+        {
+            await Navigation.PushAsync(new New_Login_BP_Number_Screen());
+        }
         public async void OnSubmitClicked(object sender, System.EventArgs e)
         {
             await (sender as Image).ScaleTo(0.9, 100, Easing.SpringIn);
