@@ -164,6 +164,8 @@ namespace Xamarin.Forms.Platform.Android
             {
                 rendered.Add(element, null);
                 visual.IsPlatformEnabled = true;
+                if (element is NavigationPage navigation)
+                    CompleteLater(navigation);
                 var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(element, context);
                 if (renderer != null)
                 {
@@ -173,6 +175,23 @@ namespace Xamarin.Forms.Platform.Android
             }
             foreach (var child in Children(element).ToList())
                 Render(child);
+        }
+
+        /// <summary>
+        /// As Android's navigation renderer does, a push or pop completes on a later turn of the main
+        /// thread (its fragment transaction), so the page keeps its navigation until then.
+        /// </summary>
+        static void CompleteLater(INavigationPageController navigation)
+        {
+            EventHandler<NavigationRequestedEventArgs> later = (sender, e) =>
+            {
+                var done = new TaskCompletionSource<bool>();
+                MainThread.Post(() => done.SetResult(true));
+                e.Task = done.Task;
+            };
+            navigation.PushRequested += later;
+            navigation.PopRequested += later;
+            navigation.PopToRootRequested += later;
         }
 
         IReadOnlyList<Page> INavigation.ModalStack => modals;
