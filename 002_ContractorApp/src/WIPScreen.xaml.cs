@@ -82,6 +82,9 @@ namespace ContractorApp
                 // The leads URL is built from the first profile entry's bpnumber. A missing
                 // profile or a failed request throws, and the catch block handles it.
                 d = JsonConvert.DeserializeObject<DAOLead>(await cm.getGetResult(CommonData.getBaseUri()+ CommonData.getleadsUrl(CommonData.profileInfo.data[0].bpnumber)));
+                // Cleared again once the answer is in: a load started while this one waited (the
+                // add-details screen's Refreshing while the page reappears) has added its cards.
+                stlContent.Children.Clear();
 
                 // The collection is filtered for the "WIP" category. A null or empty result shows
                 // the notice instead of cards.
