@@ -51,22 +51,19 @@ namespace ContractorApp
             else
             {
                 // A "P0" prefix opens dealer search, and any other user goes to barcode scanning.
-                // Either opens over the login page, which logout pops back to.
                 // Substring(0, 2) throws if the stored name has fewer than two characters.
                 if (StorageSettings.UserName.Substring(0, 2) == "P0")
                 {
-                    page = new NavigationPage(new G_Login());
-                    page.PushAsync(new Screens.G_Dealer_Search());
+                    page = new NavigationPage(new Screens.G_Dealer_Search());
                     page.BarBackgroundColor = Color.FromHex("#762873");
                     MainPage = page;
                 }
                 else
                 {
-                    MainPage = new NavigationPage(new G_Login())
+                    MainPage = new NavigationPage(new Screens.G_DealerBarcodeScanning())
                     {
                         BarBackgroundColor = Color.FromHex("#762873"),BarTextColor=Color.White
                     };
-                    ((NavigationPage)MainPage).PushAsync(new Screens.G_DealerBarcodeScanning());
                 }
                
             }

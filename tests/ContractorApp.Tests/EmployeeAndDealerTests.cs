@@ -187,8 +187,9 @@ namespace ContractorApp.Tests
                     Assert.Contains("page G_Login", host.Send("answer Yes"));
                 }
                 Dictionary<string, string> afterLogout;
-                using (var host = new Host(server.ApiUri, storedDealer))
+                using (var host = new Host(server.ApiUri))
                 {
+                    Login(host, "2000001", "dealer1");
                     host.Send("tap Logout");
                     Assert.Contains("page G_Login", host.Send("answer Yes"));
                     afterLogout = Settings(host);

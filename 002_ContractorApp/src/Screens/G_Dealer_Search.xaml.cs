@@ -17,6 +17,7 @@ namespace ContractorApp.Screens
         public G_Dealer_Search()
         {
             InitializeComponent();
+            new CommonDataInitialize();
 
             Title = CommonData.screenEDealerSearch;
 
