@@ -111,7 +111,8 @@ namespace AndroidHost
         static void Execute(string line)
         {
             var words = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
-            string command = words[0], key = words.Length > 1 ? words[1] : null;
+            // A tap's name is the rest of the line, so an item can be named by a text with spaces.
+            string command = words[0], key = command == "tap" && words.Length > 1 ? line.Substring(3).Trim() : words.Length > 1 ? words[1] : null;
             string rest = words.Length > 2 ? words[2] : "";
             switch (command)
             {
