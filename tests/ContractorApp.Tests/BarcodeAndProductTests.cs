@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Xunit;
+using static ContractorApp.Tests.Steps;
 
 namespace ContractorApp.Tests
 {
@@ -11,39 +12,20 @@ namespace ContractorApp.Tests
     /// </summary>
     public class BarcodeAndProductTests
     {
-        static string Day(int offset) => DateTime.Today.AddDays(offset).ToString("yyyy-MM-dd");
-
-        /// <summary>The number of the first item whose line holds the text (after the line holding <paramref name="after"/>, if given).</summary>
-        static string Item(string screen, string text, string after = null)
-        {
-            var lines = screen.Split('\n').SkipWhile(line => after != null && !line.Contains(after));
-            return lines.First(line => char.IsDigit(line.FirstOrDefault()) && line.Contains(text)).Split(' ')[0];
-        }
-
-        /// <summary>Signs contractor 1000001 in and returns his home screen.</summary>
-        static string SignIn(Host host)
-        {
-            host.Send("tap Contractor");
-            host.Send("type entBPNumber 1000001");
-            host.Send("tap imgSubmit");
-            string screen = host.Send("type entPass ravi123");
-            return host.Send("tap " + Item(screen, "submit_button_yellow.png"));
-        }
-
         /// <summary>Signs in and opens the barcode home; returns its screen.</summary>
-        static string BarcodeHome(Host host) => host.Send("tap " + Item(SignIn(host), "barcode_scanning.png"));
+        static string BarcodeHome(Host host) => SignInAndOpen(host, "barcode_scanning.png");
 
         /// <summary>Signs in and opens the preferred dealers from the barcode home; returns their screen.</summary>
-        static string PreferredDealers(Host host) => host.Send("tap " + Item(BarcodeHome(host), "bar_code_icon.png"));
+        static string PreferredDealers(Host host) => Tap(host, BarcodeHome(host), "bar_code_icon.png");
 
         /// <summary>Signs in and opens the product lifting tabs; returns the screen (the volume tab).</summary>
-        static string ProductLifting(Host host) => host.Send("tap " + Item(SignIn(host), "product_liftingpurchase_history.png"));
+        static string ProductLifting(Host host) => SignInAndOpen(host, "product_liftingpurchase_history.png");
 
         /// <summary>From the volume tab, chooses the dealer for a DPU entry; returns the cart's screen.</summary>
         static string Cart(Host host, string volumeTab, string dealerName)
         {
-            string dealers = host.Send("tap " + Item(volumeTab, "add_volume_button.png"));
-            return host.Send("tap " + Item(dealers, "SELECT", dealerName));
+            string dealers = Tap(host, volumeTab, "add_volume_button.png");
+            return Tap(host, dealers, "SELECT", dealerName);
         }
 
         /// <summary>Taps the product's plus image the given number of times; returns the last screen.</summary>
@@ -79,18 +61,18 @@ namespace ContractorApp.Tests
             using var host = new Host(server.ApiUri);
             string dealers = PreferredDealers(host);
 
-            dealers = host.Send("tap " + Item(dealers, "REMOVE", "City Colour Centre"));
+            dealers = Tap(host, dealers, "REMOVE", "City Colour Centre");
             Assert.Contains("phone Toast: Dealer deleted Successfully.", dealers);
             Assert.DoesNotContain("City Colour Centre", dealers);
 
-            host.Send("tap " + Item(dealers, "new_dealer.png"));
+            Tap(host, dealers, "new_dealer.png");
             host.Send("type entEnterDealerBP 2000002");
             Assert.Contains("alert \"Success\" \"Dealer Code : 0002000002\\nDealer Name : City Colour Centre", host.Send("tap imgSearch"));
             string scanner = host.Send("answer Ok");
             Assert.Contains("page ScanBarcode", scanner);
             Assert.Contains("phone Toast: Dealer Added Successfully.", scanner);
             string home = host.Send("back");
-            Assert.Contains("City Colour Centre", host.Send("tap " + Item(home, "bar_code_icon.png")));
+            Assert.Contains("City Colour Centre", Tap(host, home, "bar_code_icon.png"));
         }
 
         [Fact]
@@ -98,9 +80,9 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            host.Send("tap " + Item(PreferredDealers(host), "SELECT", "City Colour Centre"));
+            Tap(host, PreferredDealers(host), "SELECT", "City Colour Centre");
 
-            string answer = host.Send("scan " + BarcodeImage.Write("4005~250.00~05/2025~MSI~SILK~15~1~A10005"));
+            string answer = Scan(host, "4005~250.00~05/2025~MSI~SILK~15~1~A10005");
 
             Assert.Contains("alert \"Alert\" \"Token accepted. 15 points credited to Ravi Kumar.\\nScan Again?\"", answer);
             string home = host.Send("answer Done");
@@ -144,21 +126,21 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string dealers = host.Send("tap " + Item(ProductLifting(host), "add_volume_button.png"));
-            dealers = host.Send("tap " + Item(dealers, "REMOVE", "City Colour Centre"));
+            string dealers = Tap(host, ProductLifting(host), "add_volume_button.png");
+            dealers = Tap(host, dealers, "REMOVE", "City Colour Centre");
             Assert.Contains("phone Toast: Dealer deleted Successfully.", dealers);
             Assert.DoesNotContain("City Colour Centre", dealers);
-            string cart = host.Send("tap " + Item(dealers, "SELECT", "Sharma Paint House"));
+            string cart = Tap(host, dealers, "SELECT", "Sharma Paint House");
             Assert.Contains("Tab \"Interior Emulsion\" selected", cart);
 
             cart = Add(host, host.Send("tap Enamel"), "Gloss Enamel", 2);
-            host.Send("tap " + Item(cart, "checkout_button.png"));
+            Tap(host, cart, "checkout_button.png");
             string checkout = host.Send("answer No, Proceed");
             Assert.Contains("lblDealerName Label \"DEALER NAME : Sharma Paint House\"", checkout);
             Assert.Contains("alert \"Success\" \"DPU successfully submitted.\"", host.Send("tap imgSubmit"));
 
             string home = host.Send("answer OK");
-            host.Send("tap " + Item(home, "product_liftingpurchase_history.png"));
+            Tap(host, home, "product_liftingpurchase_history.png");
             host.Send("tap Transaction");
             host.Send("tap stkDPU");
             host.Send("date dtpStartDate " + Day(-1));
@@ -182,7 +164,7 @@ namespace ContractorApp.Tests
             Assert.DoesNotContain("alert", host.Send("date dpStart " + Day(-31)));
             Assert.Contains("\"BT00000002\"", host.Send("tap imgSubmit"));
 
-            host.Send("tap " + Item(host.Send("back"), "product_liftingpurchase_history.png"));
+            Tap(host, host.Send("back"), "product_liftingpurchase_history.png");
             host.Send("tap Transaction");
             Assert.Contains("alert \"Error\" \"Start date should be less than End date.\"", host.Send("date dtpEndDate " + Day(-5)));
             host.Send("answer OK");
@@ -200,7 +182,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            host.Send("tap " + Item(PreferredDealers(host), "new_dealer.png"));
+            Tap(host, PreferredDealers(host), "new_dealer.png");
 
             Assert.Contains("alert \"Error\" \"Enter a value.\"", host.Send("tap imgSearch"));
             host.Send("answer OK");
@@ -221,14 +203,14 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            host.Send("tap " + Item(PreferredDealers(host), "SELECT", "Sharma Paint House"));
-            string token = BarcodeImage.Write("4008~300.00~06/2025~MSI~ENAMEL~20~1~A10008");
+            Tap(host, PreferredDealers(host), "SELECT", "Sharma Paint House");
+            string token = "4008~300.00~06/2025~MSI~ENAMEL~20~1~A10008";
 
-            Assert.Contains("Token accepted. 20 points credited", host.Send("scan " + token));
+            Assert.Contains("Token accepted. 20 points credited", Scan(host, token));
             host.Send("answer Scan Again");
-            Assert.Contains("alert \"Alert\" \"Token already scanned on " + DateTime.Today.ToString("dd/MM/yyyy") + ".\\nScan Again?\"", host.Send("scan " + token));
+            Assert.Contains("alert \"Alert\" \"Token already scanned on " + DateTime.Today.ToString("dd/MM/yyyy") + ".\\nScan Again?\"", Scan(host, token));
             host.Send("answer Scan Again");
-            Assert.DoesNotContain("Invalid token", host.Send("scan " + BarcodeImage.Write("96596mio04022016B31814612")));
+            Assert.DoesNotContain("Invalid token", Scan(host, "96596mio04022016B31814612"));
             Assert.Contains("lblPoints Label \"60\"", host.Send("answer Done"));
         }
 
@@ -246,15 +228,15 @@ namespace ContractorApp.Tests
             Add(host, cart, "Silk Emulsion", 31);
             Assert.Contains("alert \"Alert\" \"Silk Emulsion volume exceeds.\\n\"", host.Send("tap " + checkout));
             host.Send("answer Ok");
-            host.Send("tap " + Item(cart, "minusbutton.png", "Silk Emulsion"));
+            Tap(host, cart, "minusbutton.png", "Silk Emulsion");
             host.Send("tap " + checkout);
             host.Send("answer No, Proceed");
             host.Send("tap imgSubmit");
 
             string home = host.Send("answer OK");
-            cart = Cart(host, host.Send("tap " + Item(home, "product_liftingpurchase_history.png")), "City Colour Centre");
+            cart = Cart(host, Tap(host, home, "product_liftingpurchase_history.png"), "City Colour Centre");
             Add(host, cart, "Silk Emulsion", 1);
-            Assert.Contains("alert \"Alert\" \"Silk Emulsion volume exceeds.\\n\"", host.Send("tap " + Item(cart, "checkout_button.png")));
+            Assert.Contains("alert \"Alert\" \"Silk Emulsion volume exceeds.\\n\"", Tap(host, cart, "checkout_button.png"));
         }
     }
 }

@@ -1,6 +1,6 @@
-using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static ContractorApp.Tests.Steps;
 
 namespace ContractorApp.Tests
 {
@@ -12,32 +12,11 @@ namespace ContractorApp.Tests
     /// </summary>
     public class ContractorAccountTests
     {
-        /// <summary>The number of the first item on the screen whose line holds the text.</summary>
-        static string Item(string screen, string text) =>
-            screen.Split('\n').First(line => char.IsDigit(line.FirstOrDefault()) && line.Contains(text)).Split(' ')[0];
-
-        static string Tap(Host host, string screen, string text) => host.Send("tap " + Item(screen, text));
-
         /// <summary>Taps a gift on the redeem screen: its card image, the item before its name.</summary>
         static string TapGift(Host host, string screen, string name) => host.Send("tap " + (int.Parse(Item(screen, "Label \"" + name + "\"")) - 1));
 
         /// <summary>The value a named label or entry shows, e.g. Shown(screen, "lblPtsBalanceTY").</summary>
         static string Shown(string screen, string name) => Regex.Match(screen, " " + name + " \\w+ \"([^\"]*)\"").Groups[1].Value;
-
-        /// <summary>From G_Login, enters the BP number on the contractor's sign-in; returns the next screen.</summary>
-        static string EnterBp(Host host, string bp)
-        {
-            host.Send("tap Contractor");
-            host.Send("type entBPNumber " + bp);
-            return host.Send("tap imgSubmit");
-        }
-
-        /// <summary>Signs in with a password from G_Login; returns the screen that follows.</summary>
-        static string SignIn(Host host, string bp, string password)
-        {
-            EnterBp(host, bp);
-            return Tap(host, host.Send("type entPass " + password), "submit_button_yellow.png");
-        }
 
         /// <summary>On the OTP screen (its "sent" alert answered), enters the OTP the server sent and sets the password twice.</summary>
         static string SetPasswordWithOtp(Host host, Server server, string password)
@@ -47,12 +26,6 @@ namespace ContractorApp.Tests
             Tap(host, host.Send("show"), "submit_button_yellow.png");
             host.Send("type entNewPass " + password);
             return Tap(host, host.Send("type entReNewPass " + password), "submit_button_yellow.png");
-        }
-
-        static string LogOut(Host host)
-        {
-            host.Send("tap Logout");
-            return host.Send("answer Yes");
         }
 
         [Fact]
@@ -164,7 +137,7 @@ namespace ContractorApp.Tests
             string profile;
             try
             {
-                profile = Tap(host, SignIn(host, "1000001", "ravi123"), "my_profile.png");
+                profile = SignInAndOpen(host, "my_profile.png");
             }
             finally
             {
@@ -187,7 +160,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string change = Tap(host, SignIn(host, "1000001", "ravi123"), "ToolbarItem \"Change Password\"");
+            string change = SignInAndOpen(host, "ToolbarItem \"Change Password\"");
 
             host.Send("type entOldPass ravi123");
             host.Send("type entNewPass changed3");
@@ -207,7 +180,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            Tap(host, SignIn(host, "1000001", "ravi123"), "ToolbarItem \"Change Password\"");
+            SignInAndOpen(host, "ToolbarItem \"Change Password\"");
 
             host.Send("type entOldPass wrong9");
             host.Send("type entNewPass changed3");
@@ -259,7 +232,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            Tap(host, Tap(host, SignIn(host, "1000001", "ravi123"), "digital_visiting_card_with_text.png"), "share.png");
+            Tap(host, SignInAndOpen(host, "digital_visiting_card_with_text.png"), "share.png");
 
             string noName = Tap(host, host.Send("type entCustContact 9800011122"), "submit_button_yellow.png");
             Assert.Contains("alert \"Error\" \"Customer name cannot be empty.\"", noName);
@@ -277,7 +250,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string points = Tap(host, SignIn(host, "1000001", "ravi123"), "loyalty_points.png");
+            string points = SignInAndOpen(host, "loyalty_points.png");
             Assert.Equal("570", Shown(points, "lblPtsBalanceTY"));
             int redeemed = int.Parse(Shown(points, "lblPtsRedeemedTY"));
 
@@ -301,7 +274,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            Tap(host, SignIn(host, "1000001", "ravi123"), "loyalty_points.png");
+            SignInAndOpen(host, "loyalty_points.png");
             host.Send("tap imgRedeem");
 
             host.Send("type entEnterPoints 571");
@@ -324,17 +297,17 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            string cards = Tap(host, SignIn(host, "1000001", "ravi123"), "gift_card.png");
+            string cards = SignInAndOpen(host, "gift_card.png");
             Assert.Contains("Label \"6071230000001111\"", cards);
             Assert.DoesNotContain("6071230000002222", cards);
 
-            host.Send("tap " + Item(cards, "Tab \"Activate Card\""));
+            Tap(host, cards, "Tab \"Activate Card\"");
             host.Send("type entTextArea 2222");
             string activated = host.Send("tap imgActivateNow");
             Assert.Contains("alert \"Success\" \"Your request for funding/activation of gift card has been accepted.", activated);
             host.Send("answer Ok");
 
-            string after = host.Send("tap " + Item(cards, "Tab \"My Cards\""));
+            string after = Tap(host, cards, "Tab \"My Cards\"");
             Assert.Contains("Label \"6071230000002222\"", after);
             Assert.Contains("Label \"Activated\"", after);
         }
@@ -344,7 +317,7 @@ namespace ContractorApp.Tests
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            Tap(host, Tap(host, SignIn(host, "1000001", "ravi123"), "gift_card.png"), "Tab \"Activate Card\"");
+            Tap(host, SignInAndOpen(host, "gift_card.png"), "Tab \"Activate Card\"");
 
             host.Send("type entTextArea 9999");
             string refused = host.Send("tap imgActivateNow");

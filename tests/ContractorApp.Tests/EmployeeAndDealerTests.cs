@@ -5,6 +5,7 @@ using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using Xunit;
+using static ContractorApp.Tests.Steps;
 
 namespace ContractorApp.Tests
 {
@@ -14,22 +15,6 @@ namespace ContractorApp.Tests
     /// </summary>
     public class EmployeeAndDealerTests
     {
-        static readonly Dictionary<string, string> storedEmployee = new Dictionary<string, string>
-        {
-            ["username"] = "P0001001",
-            ["password"] = "emp123",
-            ["loginInfo"] = "{\"message\":\"Login successful.\",\"status\":\"0\",\"resulte\":{\"employeeId\":\"P0001001\",\"name\":\"Anita Sharma\"}," +
-                "\"resultd\":{\"dealercode\":null,\"dealername\":null,\"role\":null,\"city\":null}}"
-        };
-
-        static readonly Dictionary<string, string> storedDealer = new Dictionary<string, string>
-        {
-            ["username"] = "2000001",
-            ["password"] = "dealer1",
-            ["loginInfo"] = "{\"message\":\"Login successful.\",\"status\":\"0\",\"resulte\":{\"employeeId\":null,\"name\":null}," +
-                "\"resultd\":{\"dealercode\":\"0002000001\",\"dealername\":\"Sharma Paint House\",\"role\":\"DEALER\",\"city\":\"Jaipur\"}}"
-        };
-
         [Fact]
         public void LoginTakesAnEmployeeToDealerSearchAndADealerToBarcodeScanningAndTheNextStartOpensThatHome()
         {
@@ -57,7 +42,7 @@ namespace ContractorApp.Tests
         public void EmployeeConfirmsADealerAndReachesBarcodeScanningWithTheDealerShown()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 host.Send("type entDealerId 2000001");
                 Assert.Contains("alert \"Success\" \"Dealer Code : 0002000001\\nDealer Name : Sharma Paint House\\nType : Retailer\"", host.Send("tap imgSubmit"));
@@ -73,7 +58,7 @@ namespace ContractorApp.Tests
         public void EmployeeHistoryShowsOneTilePerTransactionInTheRange()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 ToEmployeeHome(host);
                 string history = History(host, -10);
@@ -86,7 +71,7 @@ namespace ContractorApp.Tests
         public void EmployeeFindsAContractorByBpAndByMobileAndPicksOne()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 Tap(host, ToEmployeeHome(host), "bar_code_icon.png");
                 host.Send("type entContractorId 1000001");
@@ -107,7 +92,7 @@ namespace ContractorApp.Tests
         public void EmployeeRecordsTypedAndScannedTokensAndTheyAppearInTheHistory()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 ToEmployeeScan(host);
                 host.Send("type entPassword 4005~250.00~05/2025~MSI~SILK~15~1~A10005");
@@ -126,7 +111,7 @@ namespace ContractorApp.Tests
         public void DealerHomeShowsTheDealerAndTheHistoryOfARange()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedDealer))
+            using (var host = new Host(server.ApiUri, StoredDealer))
             {
                 Assert.Contains("Label \"0002000001\"", host.Screen);
                 Assert.Contains("lblPoints Label \"Sharma Paint House\"", host.Screen);
@@ -141,7 +126,7 @@ namespace ContractorApp.Tests
         public void DealerCnSummaryListsTheMonthsAndAMonthShowsItsTokenValuesCountAndCashPaid()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedDealer))
+            using (var host = new Host(server.ApiUri, StoredDealer))
             {
                 string summary = Tap(host, host.Screen, "\"CN Summary\"");
                 string month = Month(-40), recent = Month(-4);
@@ -159,7 +144,7 @@ namespace ContractorApp.Tests
         public void DealerRecordsATypedTokenForAContractorsMobileWhileTheCameraCannotConnect()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedDealer))
+            using (var host = new Host(server.ApiUri, StoredDealer))
             {
                 Tap(host, host.Screen, "bar_code_icon.png");
                 host.Send("type entContractorMobile 9876543210");
@@ -183,20 +168,18 @@ namespace ContractorApp.Tests
                     Login(host, "P0001001", "emp123");
                     Assert.Contains("alert \"Alert!\" \"Do you really want to exit?\"", host.Send("back"));
                     Assert.Contains("page G_Dealer_Search", host.Send("answer No"));
-                    host.Send("tap Logout");
-                    Assert.Contains("page G_Login", host.Send("answer Yes"));
+                    Assert.Contains("page G_Login", LogOut(host));
                 }
                 Dictionary<string, string> afterLogout;
                 using (var host = new Host(server.ApiUri))
                 {
                     Login(host, "2000001", "dealer1");
-                    host.Send("tap Logout");
-                    Assert.Contains("page G_Login", host.Send("answer Yes"));
+                    Assert.Contains("page G_Login", LogOut(host));
                     afterLogout = Settings(host);
                 }
                 using (var host = new Host(server.ApiUri, afterLogout))
                     Assert.Contains("page G_Login", host.Screen);
-                using (var host = new Host(server.ApiUri, storedDealer))
+                using (var host = new Host(server.ApiUri, StoredDealer))
                 {
                     Assert.Contains("alert \"Alert!\" \"Do you really want to exit?\"", host.Send("back"));
                     Assert.Contains("app ended", host.Send("answer Yes"));
@@ -245,7 +228,7 @@ namespace ContractorApp.Tests
         public void DealerSearchRefusesAnEmptyNonNumericOrUnknownCodeAndThenTakesAnother()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 Refused(host, null, "tap imgSubmit", "Error", "Enter dealer to be searched.");
                 Refused(host, "entDealerId 20A1", "tap imgSubmit", "Error", "Enter only numeric values.");
@@ -259,7 +242,7 @@ namespace ContractorApp.Tests
         public void ContractorSearchRefusesBadInputReportsNoContractorAndThenSearchesAgain()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 Tap(host, ToEmployeeHome(host), "bar_code_icon.png");
                 Refused(host, null, "tap imgSubmit", "Error", "Enter contractor ID to search.");
@@ -275,7 +258,7 @@ namespace ContractorApp.Tests
         public void TokenEntryRefusesAnEmptyTokenAnUnknownTokenAndATokenUsedTwice()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedEmployee))
+            using (var host = new Host(server.ApiUri, StoredEmployee))
             {
                 ToEmployeeScan(host);
                 Refused(host, null, "tap imgSubmit", "Error", "Enter Token.");
@@ -294,7 +277,7 @@ namespace ContractorApp.Tests
         public void HistoryRefusesAStartAfterTheEndAndARangeOverThirtyOneDays()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedDealer))
+            using (var host = new Host(server.ApiUri, StoredDealer))
             {
                 host.Send("tap stkTran");
                 Refused(host, null, "date dpStart " + Day(1), "Error", "Start date should be less than End date.");
@@ -308,7 +291,7 @@ namespace ContractorApp.Tests
         public void DealerContractorSearchTakesOnlyTenDigits()
         {
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, storedDealer))
+            using (var host = new Host(server.ApiUri, StoredDealer))
             {
                 Tap(host, host.Screen, "bar_code_icon.png");
                 Refused(host, null, "tap imgSubmit1", "Error", "Enter contractor mobile to search.");
@@ -356,28 +339,6 @@ namespace ContractorApp.Tests
             return screen;
         }
 
-        /// <summary>Taps the first item whose screen line holds the text.</summary>
-        static string Tap(Host host, string screen, string text)
-        {
-            var item = Regex.Match(screen, "^(\\d+) [^\\n]*" + Regex.Escape(text), RegexOptions.Multiline);
-            Assert.True(item.Success, "nothing on the screen shows " + text + ":\n" + screen);
-            return host.Send("tap " + item.Groups[1].Value);
-        }
-
-        /// <summary>Holds a barcode of the text in front of the scanner on screen.</summary>
-        static string Scan(Host host, string text)
-        {
-            string image = BarcodeImage.Write(text);
-            try
-            {
-                return host.Send("scan " + image);
-            }
-            finally
-            {
-                File.Delete(image);
-            }
-        }
-
         /// <summary>
         /// The transaction history tab of a home page for the range from the start day (from today;
         /// none keeps the page's own start) to today.
@@ -391,8 +352,6 @@ namespace ContractorApp.Tests
         }
 
         static int Tiles(string screen) => Regex.Matches(screen, "Label \"Transaction ID\"").Count;
-
-        static string Day(int offset) => DateTime.Today.AddDays(offset).ToString("yyyy-MM-dd");
 
         static string Month(int offset) => DateTime.Today.AddDays(offset).ToString("MMMM", System.Globalization.CultureInfo.InvariantCulture);
 

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Xunit;
 
 namespace ContractorApp.Tests
@@ -19,15 +18,8 @@ namespace ContractorApp.Tests
                 Assert.Contains(" entPassword Entry password ", host.Screen);
             }
 
-            var dealer = new Dictionary<string, string>
-            {
-                ["username"] = "2000001",
-                ["password"] = "dealer1",
-                ["loginInfo"] = "{\"message\":\"Login successful.\",\"status\":\"0\",\"resulte\":{\"employeeId\":null,\"name\":null}," +
-                    "\"resultd\":{\"dealercode\":\"0002000001\",\"dealername\":\"Sharma Paint House\",\"role\":\"DEALER\",\"city\":\"Jaipur\"}}"
-            };
             using (var server = new Server())
-            using (var host = new Host(server.ApiUri, dealer))
+            using (var host = new Host(server.ApiUri, Steps.StoredDealer))
                 Assert.Contains("page G_DealerBarcodeScanning", host.Screen);
         }
     }

@@ -1,8 +1,8 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static ContractorApp.Tests.Steps;
 
 namespace ContractorApp.Tests
 {
@@ -13,27 +13,7 @@ namespace ContractorApp.Tests
     /// </summary>
     public class VisualizationAndLeadsTests
     {
-        /// <summary>The number of the first item whose line holds the text, after the first line holding <paramref name="after"/>.</summary>
-        static string Item(string screen, string text, string after = null)
-        {
-            var lines = screen.Split('\n').SkipWhile(line => after != null && !line.Contains(after));
-            return lines.First(line => char.IsDigit(line.FirstOrDefault()) && line.Contains(text)).Split(' ')[0];
-        }
-
-        static string Tap(Host host, string screen, string text, string after = null) => host.Send("tap " + Item(screen, text, after));
-
         static int Count(string screen, string text) => Regex.Matches(screen, Regex.Escape(text)).Count;
-
-        /// <summary>Signs contractor 1000001 in from G_Login and opens a HomePage tile by its image.</summary>
-        static string Open(Host host, string tile)
-        {
-            host.Send("tap Contractor");
-            host.Send("type entBPNumber 1000001");
-            host.Send("tap imgSubmit");
-            string home = Tap(host, host.Send("type entPass ravi123"), "submit_button_yellow.png");
-            Assert.Contains("page HomePage", home);
-            return Tap(host, home, tile);
-        }
 
         /// <summary>A wall photo: a 1×1 PNG in a file of its own.</summary>
         static string Photo()
@@ -51,7 +31,7 @@ namespace ContractorApp.Tests
             string photo = Photo();
             try
             {
-                string list = Open(host, "home_visualisation.png");
+                string list = SignInAndOpen(host, "home_visualisation.png");
                 Tap(host, list, "Take a photo");
                 string capture = host.Send("scan " + photo);
                 Assert.Contains("page VisualizationCaptureScreen", capture);
@@ -93,7 +73,7 @@ namespace ContractorApp.Tests
             using var server = new Server();
             using var host = new Host(server.ApiUri);
 
-            string mine = Tap(host, Open(host, "home_visualisation.png"), "Tab \"My Visualization\"");
+            string mine = Tap(host, SignInAndOpen(host, "home_visualisation.png"), "Tab \"My Visualization\"");
             Assert.Contains("\"Kavita Singh\"", mine);
             Assert.Contains("\"Completed\"", mine);
             Assert.Contains("\"Not Forwarded\"", mine);
@@ -115,7 +95,7 @@ namespace ContractorApp.Tests
             using var server = new Server();
             using var host = new Host(server.ApiUri);
 
-            string leads = Open(host, "my_leads.png");
+            string leads = SignInAndOpen(host, "my_leads.png");
             Assert.Contains("page LeadScreen \"Leads(2)\"", leads);
             Assert.Contains("alert \"Question\" \"You have converted this lead. Please confirm ?\"", Tap(host, leads, "sites_coverted.png", "\"8000000101\""));
             leads = host.Send("answer Yes");
@@ -140,7 +120,7 @@ namespace ContractorApp.Tests
             using var server = new Server();
             using var host = new Host(server.ApiUri);
 
-            string wip = Tap(host, Open(host, "my_leads.png"), "Tab \"Work In Progress\"");
+            string wip = Tap(host, SignInAndOpen(host, "my_leads.png"), "Tab \"Work In Progress\"");
             string details = Tap(host, wip, "add_details_button.png", "\"8000000105\"");
             Assert.Contains("entSiteBudget CustomEntryBg \"45000\"", details);
             host.Send("type entSiteBudget 50000");
@@ -173,7 +153,7 @@ namespace ContractorApp.Tests
             using var server = new Server();
             using var host = new Host(server.ApiUri);
 
-            string completed = Tap(host, Open(host, "my_leads.png"), "Tab \"Completed Sites\"");
+            string completed = Tap(host, SignInAndOpen(host, "my_leads.png"), "Tab \"Completed Sites\"");
             Assert.Contains("\"Payment Received\"", completed);
             Assert.Contains("\"RATING\"", completed);
             // The card's tappable picture is two items before its lead id (the "LEAD ID" caption between).
