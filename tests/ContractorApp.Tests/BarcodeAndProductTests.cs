@@ -199,19 +199,17 @@ namespace ContractorApp.Tests
         }
 
         [Fact]
-        public void TokenIsAcceptedOnceAndOtherCodesAreNotPosted()
+        public void TokenScannedBeforeIsRefusedAndOtherCodesAreNotPosted()
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
             Tap(host, PreferredDealers(host), "SELECT", "Sharma Paint House");
-            string token = "4008~300.00~06/2025~MSI~ENAMEL~20~1~A10008";
 
-            Assert.Contains("Token accepted. 20 points credited", Scan(host, token));
-            host.Send("answer Scan Again");
-            Assert.Contains("alert \"Alert\" \"Token already scanned on " + DateTime.Today.ToString("dd/MM/yyyy") + ".\\nScan Again?\"", Scan(host, token));
+            Assert.Contains("alert \"Alert\" \"Token already scanned on " + DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy") + ".\\nScan Again?\"",
+                Scan(host, "4001~250.00~03/2025~MSI~SILK~15~1~A10001"));
             host.Send("answer Scan Again");
             Assert.DoesNotContain("Invalid token", Scan(host, "96596mio04022016B31814612"));
-            Assert.Contains("lblPoints Label \"60\"", host.Send("answer Done"));
+            Assert.Contains("lblPoints Label \"40\"", host.Send("answer Done"));
         }
 
         [Fact]

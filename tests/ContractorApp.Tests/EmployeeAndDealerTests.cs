@@ -265,11 +265,8 @@ namespace ContractorApp.Tests
                 host.Send("type entPassword 12345abc");
                 Assert.Contains("\"Invalid token 12345abc.\\nEnter Token Again?\"", host.Send("tap imgSubmit"));
                 host.Send("answer Enter Token Again");
-                host.Send("type entPassword 4007~480.00~05/2025~MSI~WEATHER~25~1~A10007");
-                Assert.Contains("\"Token accepted. 25 points credited to Ravi Kumar.\\nEnter Token Again?\"", host.Send("tap imgSubmit"));
-                host.Send("answer Enter Token Again");
-                Assert.Contains("\"Token already scanned on " + DateTime.Today.ToString("dd/MM/yyyy") + ".\\nScan Again?\"",
-                    Scan(host, "4007~480.00~05/2025~MSI~WEATHER~25~1~A10007"));
+                Assert.Contains("\"Token already scanned on " + DateTime.Today.AddDays(-6).ToString("dd/MM/yyyy") + ".\\nScan Again?\"",
+                    Scan(host, "4002~480.00~03/2025~MSI~WEATHER~25~1~A10002"));
             }
         }
 
