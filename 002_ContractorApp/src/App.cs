@@ -50,20 +50,23 @@ namespace ContractorApp
             }
             else
             {
-                // A "P0" prefix opens dealer search, and any other user goes to barcode scanning.
+                // A "P0" prefix opens dealer search, and any other user goes to barcode scanning,
+                // each pushed over the login page, as a login does, so that logout returns to it.
                 // Substring(0, 2) throws if the stored name has fewer than two characters.
                 if (StorageSettings.UserName.Substring(0, 2) == "P0")
                 {
-                    page = new NavigationPage(new Screens.G_Dealer_Search());
+                    page = new NavigationPage(new G_Login());
+                    page.PushAsync(new Screens.G_Dealer_Search());
                     page.BarBackgroundColor = Color.FromHex("#762873");
                     MainPage = page;
                 }
                 else
                 {
-                    MainPage = new NavigationPage(new Screens.G_DealerBarcodeScanning())
+                    MainPage = new NavigationPage(new G_Login())
                     {
                         BarBackgroundColor = Color.FromHex("#762873"),BarTextColor=Color.White
                     };
+                    ((NavigationPage)MainPage).PushAsync(new Screens.G_DealerBarcodeScanning());
                 }
                
             }

@@ -78,8 +78,6 @@ namespace ContractorApp
 			if (!buttonClicked) {
 				buttonClicked = true;
 				IsBusy = true;
-				// Throws NullReferenceException, outside the try, if the entry has never been
-				// given text.
 				if (entCustomerName.Text.Trim().Length < 1) {
 					await DisplayAlert ("Error.", "Enter Name", "Ok");
 					IsBusy = false;

@@ -176,11 +176,13 @@ namespace ContractorApp.Tests
         }
 
         [Fact]
-        public void ChangeIsRefusedForAWrongOldPasswordOrUnmatchedNewOnesAndThePasswordStays()
+        public void ChangeIsRefusedForUntouchedFieldsAWrongOldPasswordOrUnmatchedNewOnesAndThePasswordStays()
         {
             using var server = new Server();
             using var host = new Host(server.ApiUri);
-            SignInAndOpen(host, "ToolbarItem \"Change Password\"");
+            string untouched = Tap(host, SignInAndOpen(host, "ToolbarItem \"Change Password\""), "submit_button_yellow.png");
+            Assert.Contains("alert \"Error\" \"Existing password cannot be empty.\"", untouched);
+            host.Send("answer Ok");
 
             host.Send("type entOldPass wrong9");
             host.Send("type entNewPass changed3");

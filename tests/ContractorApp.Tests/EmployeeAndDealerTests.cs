@@ -179,9 +179,21 @@ namespace ContractorApp.Tests
                 }
                 using (var host = new Host(server.ApiUri, afterLogout))
                     Assert.Contains("page G_Login", host.Screen);
+                foreach (var stored in new[] { StoredEmployee, StoredDealer })
+                {
+                    using (var host = new Host(server.ApiUri, stored))
+                    {
+                        Assert.Contains("alert \"Alert!\" \"Do you really want to exit?\"", host.Send("back"));
+                        host.Send("answer No");
+                        Assert.Contains("page G_Login", LogOut(host));
+                        afterLogout = Settings(host);
+                    }
+                    using (var host = new Host(server.ApiUri, afterLogout))
+                        Assert.Contains("page G_Login", host.Screen);
+                }
                 using (var host = new Host(server.ApiUri, StoredDealer))
                 {
-                    Assert.Contains("alert \"Alert!\" \"Do you really want to exit?\"", host.Send("back"));
+                    host.Send("back");
                     Assert.Contains("app ended", host.Send("answer Yes"));
                 }
             }

@@ -38,8 +38,6 @@ namespace ContractorApp.Tests
                 Assert.Contains("alert \"Question?\" \"The size of image is less than 1 MB.", capture);
                 host.Send("answer Yes");
                 Assert.Contains("imgInterior Image checkbox_on.png", host.Send("tap imgInterior"));
-                host.Send("type entCustomerName");
-                host.Send("type entCustomerPhone");
                 Assert.Contains("alert \"Error.\" \"Enter Name\"", Tap(host, host.Send("show"), "submit_visualisation.png"));
                 host.Send("answer Ok");
                 host.Send("type entCustomerName Asha Rao");

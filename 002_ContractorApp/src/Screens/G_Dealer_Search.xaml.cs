@@ -40,9 +40,12 @@ namespace ContractorApp.Screens
 
         async void OnLogoutClick(object sender, EventArgs e) {
             bool answer = await DisplayAlert("Question", "Do you really want to logout?", "Yes", "No");
-            // Logging out just returns to the root page of the navigation stack.
+            // Logging out returns to the root page (the login) and clears the stored login.
             if (answer)
+            {
                 await Navigation.PopToRootAsync();
+                Helpers.Settings.ClearEverything();
+            }
         }
         protected override bool OnBackButtonPressed()
         {
