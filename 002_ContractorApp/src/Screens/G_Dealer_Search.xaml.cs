@@ -17,7 +17,6 @@ namespace ContractorApp.Screens
         public G_Dealer_Search()
         {
             InitializeComponent();
-            new CommonDataInitialize();
 
             Title = CommonData.screenEDealerSearch;
 
