@@ -119,7 +119,7 @@ namespace ContractorApp
                 Font = Font.SystemFontOfSize(20),
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
-                InputTransparent = true,
+                InputTransparent = false,
                 Keyboard = Keyboard.Numeric,
                 MinimumHeightRequest = 22,
                 XAlign = TextAlignment.Center,
@@ -155,8 +155,8 @@ namespace ContractorApp
         }
         /// <summary>
         /// The press animation is awaited before the guard, so two quick taps can both pass.
-        /// Because getData is not awaited, the button is re-enabled and the flag cleared right
-        /// after the request starts.
+        /// The request is awaited, so the button stays disabled and the flag set until it
+        /// finishes.
         /// </summary>
         async void OnActivateClick(object sender, EventArgs e)
         {
@@ -167,7 +167,7 @@ namespace ContractorApp
                 buttonClicked = true;
 
                 this.imgActivateNow.IsEnabled = false;
-                getData();
+                await getData();
 
                 this.imgActivateNow.IsEnabled = true;
                 buttonClicked = false;
@@ -213,7 +213,7 @@ namespace ContractorApp
         {
             this.DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
         }
-        public async void getData()
+        public async System.Threading.Tasks.Task getData()
         {
             this.IsBusy = true;
             try
