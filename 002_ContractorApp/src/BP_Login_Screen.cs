@@ -166,7 +166,7 @@ namespace ContractorApp
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
                 XAlign = TextAlignment.Center,
-                InputTransparent = true,
+                InputTransparent = false,
                 MinimumHeightRequest = 22,
                 IsPassword = true,
             };
