@@ -182,8 +182,8 @@ namespace ContractorApp
                 Aspect = Aspect.Fill,
                 Source = "num_box.png"
             };
-            // InputTransparent is set on every entry, so touches pass through it rather than being
-            // handled by the entry.
+            // InputTransparent is cleared on every entry, so touches are handled by the entry
+            // rather than passing through it.
             entOldPass = new XLabs.Forms.Controls.ExtendedEntry
             {
                 Placeholder = "Enter existing password",
@@ -192,7 +192,7 @@ namespace ContractorApp
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
                 XAlign = TextAlignment.Center,
-                InputTransparent = true,
+                InputTransparent = false,
                 MinimumHeightRequest = 22,
                 IsPassword = true,
             };
@@ -270,7 +270,7 @@ namespace ContractorApp
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
                 XAlign = TextAlignment.Center,
-                InputTransparent = true,
+                InputTransparent = false,
                 MinimumHeightRequest = 22,
                 IsPassword = true,
             };
@@ -342,7 +342,7 @@ namespace ContractorApp
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
                 XAlign = TextAlignment.Center,
-                InputTransparent = true,
+                InputTransparent = false,
                 MinimumHeightRequest = 22,
                 IsPassword = true,
             };
