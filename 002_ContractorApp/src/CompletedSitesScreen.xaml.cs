@@ -17,6 +17,7 @@ namespace ContractorApp
         /// from being started twice.
         /// </summary>
         bool pageIsVisible, buttonClicked;
+        bool isLoading;
         public CompletedSitesScreen()
         {
             InitializeComponent();
@@ -29,8 +30,8 @@ namespace ContractorApp
             {
                 buttonClicked = true;
                 // getData is async void, so this call returns at its first await and the flag is
-                // cleared before the server response arrives. The guard covers only the
-                // synchronous start of a load, not the whole load.
+                // cleared before the server response arrives. getData's own isLoading flag keeps
+                // a second load from starting while one runs.
                 getData();
                 buttonClicked = false;
             }
@@ -61,6 +62,9 @@ namespace ContractorApp
         public async void getData()
         {
             System.Collections.ObjectModel.ObservableCollection<Lead> observableCollection;
+            if (isLoading)
+                return;
+            isLoading = true;
             try
             {
                 IsBusy = true;
@@ -483,6 +487,7 @@ namespace ContractorApp
             {
                 // The indicator and IsBusy are reset on every path, including the early return for
                 // an empty list and after the catch block.
+                isLoading = false;
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
                 IsBusy = false;
