@@ -200,7 +200,7 @@ namespace ContractorApp
 				PlaceholderTextColor = Color.Silver,
 				HasBorder = false,
 				XAlign = TextAlignment.Center,
-				InputTransparent = true,
+				InputTransparent = false,
 				MinimumHeightRequest = 22,
 				IsPassword = true
 			};
@@ -261,7 +261,7 @@ namespace ContractorApp
 				PlaceholderTextColor = Color.Silver,
 				HasBorder = false,
 				XAlign = TextAlignment.Center,
-				InputTransparent = true,
+				InputTransparent = false,
 				MinimumHeightRequest = 22,
 				IsPassword = true
 			};
@@ -374,7 +374,7 @@ namespace ContractorApp
 				PlaceholderTextColor = Color.Silver,
 				HasBorder = false,
 				XAlign = TextAlignment.Center,
-				InputTransparent = true,
+				InputTransparent = false,
 				Keyboard = Keyboard.Numeric,
 				MinimumHeightRequest = 22
 			};
