@@ -314,7 +314,7 @@ namespace ContractorApp
                 TextColor = Color.Black,
                 Font = Font.SystemFontOfSize(20),
                 PlaceholderTextColor = Color.Silver,
-                InputTransparent = true,
+                InputTransparent = false,
                 HasBorder = false,
                 XAlign = Xamarin.Forms.TextAlignment.Center,
                 Keyboard = Keyboard.Numeric,
