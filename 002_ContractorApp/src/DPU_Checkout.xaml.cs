@@ -20,7 +20,7 @@ namespace ContractorApp
     {
         CommonService csr = new CommonService();
         /// <summary>
-        /// The same list instance the caller passed in; submit appends to it.
+        /// A copy of the list the caller passed in; submit records each tile's quantity in it.
         /// </summary>
         List<DAOTabbedProduct> tabprd;
         private string dealer_code, dealer_name;
@@ -40,7 +40,7 @@ namespace ContractorApp
             NavigationPage.SetHasBackButton(this, false);
             this.Title = CommonData.screenProductLifting;
 
-            this.tabprd = tabprd;
+            this.tabprd = new List<DAOTabbedProduct>(tabprd);
             this.dealer_code = dealer_code;
             this.dealer_name = dealer_name;
             this.dvlr = dvlr;
@@ -216,9 +216,9 @@ namespace ContractorApp
                             DAOTabbedProduct tabprds = new DAOTabbedProduct();
                             tabprds.productgroup = lbl.Text;
                             tabprds.quantity = qty.ToString();
-                            // Appends to the list passed into this page, so tabprd grows on each
-                            // submit.
-                            tabprd.Add(tabprds);
+                            // Replaces this tile's entry in the page's own copy, so tabprd keeps
+                            // one entry per tile.
+                            tabprd[i] = tabprds;
 
                             var detreq = new DPUDetailsSet_Request_Validate();
                             detreq.dealer = dealer_code;
