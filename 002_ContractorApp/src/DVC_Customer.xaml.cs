@@ -176,7 +176,7 @@ namespace ContractorApp
 				PlaceholderTextColor=Color.Silver,
 				HasBorder = false,
 				XAlign = TextAlignment.Center,
-				InputTransparent=true,
+				InputTransparent=false,
 				MinimumHeightRequest=22
 			};
 
@@ -253,7 +253,7 @@ namespace ContractorApp
 				PlaceholderTextColor=Color.Silver,
 				HasBorder = false,
 				XAlign = TextAlignment.Center,
-				InputTransparent=true,
+				InputTransparent=false,
 				Keyboard = Keyboard.Text,
 				MinimumHeightRequest=22,
 				MaxLength=10
