@@ -13,7 +13,7 @@ namespace ContractorApp
         /// </summary>
         private DAOLead d;
 
-        private bool pageIsVisible, buttonClicked;
+        private bool pageIsVisible, buttonClicked, isLoading;
         /// <summary>
         /// csr is used for the update posts. Loads create their own CommonService instance.
         /// </summary>
@@ -60,6 +60,11 @@ namespace ContractorApp
 
         public async void getData()
 		{
+            if (isLoading)
+            {
+                return;
+            }
+            isLoading = true;
 			try
 			{
                 IsBusy = true;
@@ -521,6 +526,7 @@ namespace ContractorApp
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
                 IsBusy = false;
+                isLoading = false;
             }
         }
         private async void OnSiteCompletedClicked(object sender, EventArgs e)
