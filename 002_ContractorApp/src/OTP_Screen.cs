@@ -140,7 +140,7 @@ namespace ContractorApp
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
                 XAlign = TextAlignment.Center,
-                InputTransparent = true,
+                InputTransparent = false,
                 MinimumHeightRequest = 22,
             };
             rNumberBox.Children.Add(imgNumber, Constraint.RelativeToParent((parent) => { return parent.Width / 20; }), Constraint.Constant(0), Constraint.RelativeToParent((parent) => { return parent.Width / 1.075; }), Constraint.RelativeToParent((parent) => { return parent.Height; }));
