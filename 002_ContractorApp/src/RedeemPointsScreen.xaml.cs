@@ -246,7 +246,7 @@ namespace ContractorApp
                 Font = Font.SystemFontOfSize(20),
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
-                InputTransparent = true,
+                InputTransparent = false,
                 XAlign = TextAlignment.Center,
                 Keyboard = Keyboard.Numeric,
                 MinimumHeightRequest = 22
