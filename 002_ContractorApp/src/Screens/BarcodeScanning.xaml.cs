@@ -67,7 +67,8 @@ namespace ContractorApp.Screens
         {
             // The scanning tab is rebuilt and the points are fetched again every time the page
             // appears, for example after returning from the scanner.
-            setUIScan();
+            tabToggle = 2;
+            OnScanningClicked(this, EventArgs.Empty);
  
             pageIsVisible = true;
             // Analytics failures are swallowed so tracking can never stop the page from showing.
@@ -315,8 +316,8 @@ namespace ContractorApp.Screens
             stk.Children.Add(imgSubmit);
             stk.Children.Add(actLoadingIndicator);
 
-            // Holds the result tiles; every submit adds more tiles to it, and it is only emptied
-            // when the tab is rebuilt.
+            // Holds the result tiles; every submit replaces the tiles with those of the chosen
+            // range.
             stbt = new StackLayout { HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.StartAndExpand };
 
             stk.Children.Add(stbt);
@@ -418,6 +419,7 @@ namespace ContractorApp.Screens
                     // Dates are sent as yyyyMMdd, for example 5 March 2024 becomes 20240305.
                     String r = await aService.getGetResult(CommonData.getBaseUri() + CommonData.getBarcodeTransactionsViewUrl(CommonData.profileInfo.data[0].bpnumber, dpStart.Date.ToString("yyyyMMdd"), dpEnd.Date.ToString("yyyyMMdd"), "CONTRACTOR"));
                     d = JsonConvert.DeserializeObject<DAOBarcodeTranResponse>(r);
+                    stbt.Children.Clear();
 
                     for (int i = 0; i < d.data.Count; i++)
                     {
