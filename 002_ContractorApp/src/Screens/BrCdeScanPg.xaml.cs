@@ -41,9 +41,13 @@ namespace ContractorApp.Screens
         /// </summary>
         bool isScnDn;
         /// <summary>
-        /// Makes scnStpEvnt act only once per appearance of the page. OnAppearing resets it.
+        /// Makes scnStpEvnt act only once per scanning run. OnAppearing and Handle_Clicked reset it.
         /// </summary>
         bool tstFlg;
+        /// <summary>
+        /// The stop handler on the shared picker, kept so that it can be removed when the page closes.
+        /// </summary>
+        DidStopDelegate scanStopped;
 
         private String dealerId = "", contractorMobile = "", contractorId = "", role = "";
 
@@ -59,11 +63,11 @@ namespace ContractorApp.Screens
 
 
             // The handlers are attached to the shared picker in the constructor, so each new page
-            // instance adds another handler.
+            // instance adds its own handlers. They are removed when the page closes.
             ScanditService.BarcodePicker.DidScan += BarcodePickerOnDidScan;
             // DidStop fires after StopScanningAsync in the scan handler as well as on a user
             // cancel. scnStpEvnt tells these apart with isScnDn.
-            ScanditService.BarcodePicker.DidStop += async (e) => { scnStpEvnt(); };
+            ScanditService.BarcodePicker.DidStop += scanStopped = async (e) => { scnStpEvnt(); };
             Handle_Clicked();
         }
 
@@ -150,6 +154,7 @@ namespace ContractorApp.Screens
                         // page.
                         if (await DisplayAlert("Alert", d.d.Message + "\nScan Again?", "Done", "Scan Again"))
                         {
+                            ReleasePicker();
                             await Navigation.PopModalAsync();
                         }
                         else
@@ -177,9 +182,10 @@ namespace ContractorApp.Screens
                 }
                 else
                 {
-                    if (await DisplayAlert("Alert", d.d.Message + "\nScan Again?", "Done", "Scan Again"))
+                    if (await DisplayAlert("Alert", "Scan Again?", "Done", "Scan Again"))
                     {
-                        await Navigation.PopAsync();
+                        ReleasePicker();
+                        await Navigation.PopModalAsync();
                     }
                     else
                     {
@@ -201,7 +207,15 @@ namespace ContractorApp.Screens
 
         async void Handle_Clicked()
         {
+            isScnDn = false;
+            tstFlg = false;
             await StartScanning();
+        }
+
+        private void ReleasePicker()
+        {
+            ScanditService.BarcodePicker.DidScan -= BarcodePickerOnDidScan;
+            ScanditService.BarcodePicker.DidStop -= scanStopped;
         }
 
         protected override void OnAppearing()
@@ -214,6 +228,7 @@ namespace ContractorApp.Screens
 
         protected override bool OnBackButtonPressed()
         {
+            ReleasePicker();
             Navigation.PopModalAsync();
             return true;
         }
@@ -230,7 +245,10 @@ namespace ContractorApp.Screens
             tstFlg = true;
 
             if (!isScnDn)
+            {
+                ReleasePicker();
                 Navigation.PopModalAsync();
+            }
         }
 
     }
