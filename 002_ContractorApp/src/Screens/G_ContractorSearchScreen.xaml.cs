@@ -22,9 +22,11 @@ namespace ContractorApp.Screens
             imageClicked = false;
             EventHandlers();
             Title = CommonData.screenDContractorSearch;
-            // Runs in the constructor, so the page can close itself before it is ever shown. A
+            // Runs each time the page appears, once it is on the navigation stack. A
             // dealer code that is empty or only whitespace counts as an expired session.
-            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString() == null || (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals("")))
+            Appearing += (s, e) =>
+            {
+            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode?.ToString() == null || (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals("")))
             {
                 int val1 = 0, val2 = 0;
                 // Walks down from the page just below this one and stops at the first
@@ -48,11 +50,12 @@ namespace ContractorApp.Screens
                     Navigation.RemovePage(Navigation.NavigationStack[val1]);
                 }
                 // These calls are not awaited, so the pop and the alert are started from the
-                // constructor without waiting for either to finish.
+                // Appearing handler without waiting for either to finish.
                 Navigation.PopAsync();
                 DisplayAlert("Session Expired", "Your session has expired. Logging out.", "Ok");
 
             }
+            };
         }
 
         void EventHandlers()
@@ -146,8 +149,7 @@ namespace ContractorApp.Screens
                 try
                 {
                     // The mobile number is passed as typed, without trimming. If the push throws,
-                    // the flags are not reset inside the catch. Only the indicator and IsBusy are
-                    // cleared below, while imageClicked stays true.
+                    // the catch resets the flags, and the indicator and IsBusy are cleared below.
                     await Navigation.PushAsync(new G_DealerScanBarcode_Scandit(JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString(), "", entContractorMobile.Text, ""));
                     actLoadIndicator1.IsRunning = false;
                     actLoadIndicator1.IsVisible = false;
@@ -158,6 +160,8 @@ namespace ContractorApp.Screens
                 }
                 catch (Exception er)
                 {
+                    imgSubmit1.IsEnabled = true;
+                    imageClicked = false;
                 }
             }
             // This runs on every path that reaches the end, including a tap that arrives while a
