@@ -51,7 +51,7 @@ namespace ContractorApp.Screens
             // The session counts as ended when the stored login has an empty dealer code. The page
             // then removes itself and the pages above the nearest earlier copy of this screen, and
             // tells the user.
-            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString() == null ||
+            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode == null ||
                 JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
             {
                 //User Logged out. Removing entire navigation stack, for this screen.
@@ -78,8 +78,10 @@ namespace ContractorApp.Screens
                 // or the earlier instance.
                 Navigation.PopAsync();
                 DisplayAlert("Session Expired", "Your session has expired. Logging out.", "Ok");
+                return;
             }
-            setUIScan();
+            tabToggle = 2;
+            OnScanningClicked(this, EventArgs.Empty);
             pageIsVisible = true;
             try
             {
