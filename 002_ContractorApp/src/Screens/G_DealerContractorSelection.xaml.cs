@@ -21,7 +21,10 @@ namespace ContractorApp.Screens
             this.ecd = ecd;
 
             // A missing or blank dealer code in the stored login is treated as an expired session.
-            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString() == null || JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
+            // It is checked each time the page appears, once it is on the navigation stack.
+            Appearing += (s, e) =>
+            {
+            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode?.ToString() == null || JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
             {
                 // count is always zero here; it is only overwritten by the loop below.
                 int count = Navigation.NavigationStack.Count - (Navigation.NavigationStack.Count);
@@ -47,12 +50,13 @@ namespace ContractorApp.Screens
                     // the run of pages.
                     Navigation.RemovePage(Navigation.NavigationStack[count]);
                 }
-                // The pop and the alert are not awaited, so the constructor returns while both are
+                // The pop and the alert are not awaited, so the handler returns while both are
                 // still running.
                 Navigation.PopAsync();
 
                 DisplayAlert("Session Expired", "Your session has expired. Logging out.", "Ok");
             }
+            };
         }
 
         void OnRefreshClick(object sender, EventArgs e)
