@@ -35,8 +35,10 @@ namespace ContractorApp.Screens
         {
 			InitializeComponent();
             // A missing or blank dealer code in the stored login is treated as an expired session.
-            // The page unwinds back to the dealer scanning page and shows a notice.
-            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString() == null
+            // When the page appears, it unwinds back to the dealer scanning page and shows a notice.
+            Appearing += (s, e) =>
+            {
+            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode?.ToString() == null
                 || JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
             {
                 int n = 0, c = 0;
@@ -59,6 +61,7 @@ namespace ContractorApp.Screens
                 Navigation.PopAsync();
                 DisplayAlert("Session Expired", "Your session has expired. Logging out.", "Ok");
             }
+            };
             this.dealerId = dealerId;
             this.contractorId = contractorId;
             this.contractorMobile = contractorMobile;
@@ -156,7 +159,7 @@ namespace ContractorApp.Screens
                                     {
                                         // Any failure in the post, the parse or the alert ends
                                         // here, and scanning is re-enabled below.
-                                        DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
+                                        await DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
                                         try
                                         {
                                             GASConnect.Track_App_Exception(e7.Message, false, JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString());
@@ -454,7 +457,7 @@ namespace ContractorApp.Screens
                             }
                             catch (Exception e)
                             {
-                                DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
+                                await DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
                                 try
                                 {
                                     GASConnect.Track_App_Exception(e.Message, false, JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString());
