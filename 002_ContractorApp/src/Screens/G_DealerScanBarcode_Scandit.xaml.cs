@@ -42,11 +42,12 @@ namespace ContractorApp.Screens
         {
             InitializeComponent();
 
-            // A blank dealer code in the stored login ends the session. The login JSON is parsed
-            // twice here, and a missing resultd or dealercode throws out of the constructor. The
-            // page still finishes construction after the pop, so the fields below are set either
-            // way.
-            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString() == null || JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
+            // A missing or blank dealer code in the stored login ends the session. It is checked
+            // each time the page appears, once it is on the navigation stack. The login JSON is
+            // parsed twice here, and a missing resultd throws out of the handler.
+            Appearing += (s, e) =>
+            {
+            if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode?.ToString() == null || JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
             {
                 int bottomMostPopPageNumber = 0, popCntr1 = 0;
                 // Walks down from the page just below this one and stops at the first
@@ -80,6 +81,7 @@ namespace ContractorApp.Screens
                 this.Navigation.PopAsync();
                 this.DisplayAlert("Session Expired", "Your session has expired. Logging out.", "Ok");
             }
+            };
             this.dealerId = dealerId;
             this.contractorId = contractorId;
             this.contractorMobile = contractorMobile;
@@ -124,10 +126,10 @@ namespace ContractorApp.Screens
             }
             else
             {
-                // On later appearances the scanner is reconnected only on Android with camera
-                // permission already granted. On other platforms should_connect stays false, so
-                // nothing reconnects here after OnDisappearing has disconnected.
-                Boolean should_connect = false;
+                // On later appearances the scanner is reconnected. On Android this happens only
+                // with camera permission already granted; on other platforms should_connect stays
+                // true, so the connection released in OnDisappearing is restored here.
+                Boolean should_connect = true;
                 if (Device.RuntimePlatform == Device.Android)
                 {
                     should_connect = await CrossPermissions.Current.CheckPermissionStatusAsync(Permission.Camera) == Plugin.Permissions.Abstractions.PermissionStatus.Granted;
