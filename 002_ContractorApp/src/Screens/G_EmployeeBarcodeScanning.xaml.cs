@@ -54,13 +54,13 @@ namespace ContractorApp.Screens
         }
 
         /// <summary>
-        /// The scan view is rebuilt on every appearance, so returning from contractor search always
-        /// lands on scan content while tabToggle may still say 2. After that, a tap on the
-        /// transaction tab does nothing until the scan tab is tapped.
+        /// The scan tab is selected and its view rebuilt on every appearance, so returning from
+        /// contractor search always lands on scan content with the scan tab's header.
         /// </summary>
         protected override void OnAppearing()
         {
-            setUIScan();
+            tabToggle = 2;
+            OnScanningClicked(this, EventArgs.Empty);
 
             pageIsVisible = true;
 
@@ -551,8 +551,9 @@ namespace ContractorApp.Screens
                     // Each tile's date is rebuilt from the server's yyyyMMdd string into
                     // dd/MM/yyyy; for example "20240315" becomes "15/03/2024". Substring throws on
                     // a date shorter than 8 characters, and the outer catch then shows the load
-                    // error. Tiles are appended to stbt without clearing it, so a second submit on
-                    // the same tab adds to the earlier results.
+                    // error. Earlier tiles in stbt are cleared first, so a second submit on the
+                    // same tab replaces the earlier results.
+                    this.stbt.Children.Clear();
                     for (int i = 0; i < d.data.Count; i++)
                     {
                         BarcodeTile bt = new BarcodeTile(d.data[i].date.Substring(6, 2) + "/" + d.data[i].date.Substring(4, 2) + "/" + d.data[i].date.Substring(0, 4), d.data[i].time, d.data[i].sku_DESCRIPTION,
