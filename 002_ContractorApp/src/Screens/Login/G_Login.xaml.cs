@@ -83,6 +83,7 @@ namespace ContractorApp.Screens.Login
                 {
                     actLogin.IsRunning = false;
                     actLogin.IsVisible = false;
+                    imgSubmit.IsEnabled = true;
                     searchClicked = false;
                     this.IsBusy = false;
                     DependencyService.Get<IToastMessage>().displayToastMessage("Internet disconnected.Please check your internet connection.", "Long");
