@@ -42,7 +42,7 @@ namespace ContractorApp.Screens.Views.CNViewSummary
                     List<Model.Summary> result = dao.Item3.ToList();
                     lblHeadding.Text = obj.MonthName + "," + obj.year;
                     lblTotalCount.Text = result.Sum(g => { return Convert.ToInt32(g.count); }).ToString();
-                    lblTotalCashPaid.Text = result.Sum(g => { return Convert.ToInt32(g.cn_AMOUNT); }).ToString();
+                    lblTotalCashPaid.Text = result.Sum(g => { return Convert.ToDecimal(g.cn_AMOUNT); }).ToString();
                 }
                 catch (Exception)
                 {
