@@ -261,6 +261,7 @@ namespace ContractorApp
 							stkContent.Children.Clear ();
 							CommonService common = new CommonService ();
 							string result="";
+							int searchTab = tabToggle;
 							if (tabToggle.Equals (1)) {
 								// Both dates go to the server as eight digits, year then month
 								// then day, taken from the picker dates and not from the
@@ -278,6 +279,15 @@ namespace ContractorApp
 							{
 								result = await common.getGetResult (CommonData.getBaseUri () + CommonData.getTransactionUrl(CommonData.profileInfo.data[0].bpnumber, "", ""));
 								this.d = JsonConvert.DeserializeObject<DAOTransaction> (result);
+							}
+							if (tabToggle != searchTab) {
+								// The user moved to the other tab while the fetch ran, so these
+								// rows no longer belong on screen.
+								actLoadingIndicator.IsRunning = false;
+								this.actLoadingIndicator.IsVisible = false;
+								this.IsBusy = false;
+								imgSearch.IsEnabled = true;
+								return;
 							}
 							if (tabToggle.Equals (1)) {
 								// A null body makes d null and this throws into the outer catch.
