@@ -26,7 +26,6 @@ namespace ContractorApp
             {
                 buttonClicked = true;
                 getData();
-                buttonClicked = false;
             }
         }
         /// <summary>
@@ -50,7 +49,6 @@ namespace ContractorApp
             {
                 buttonClicked = true;
                 getData();
-                buttonClicked = false;
             }
         }
 
@@ -395,6 +393,7 @@ namespace ContractorApp
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
                 this.IsBusy = false;
+                buttonClicked = false;
             }
         }
 
