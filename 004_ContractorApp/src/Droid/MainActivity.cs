@@ -31,6 +31,8 @@ namespace ContractorApp.Droid
         /// app.
         /// </summary>
         bool paused = true;
+        bool appLoaded;
+        bool cameraDenied;
         BroadcastReceiver _smsSentBroadcastReceiver = null;
         BroadcastReceiver _smsDeliveredBroadcastReceiver = null;
 
@@ -65,6 +67,7 @@ namespace ContractorApp.Droid
             screen_height = ConvertPixelsToDp (Resources.DisplayMetrics.HeightPixels);
 
             LoadApplication(new App());
+            appLoaded = true;
         }
 
         protected override void OnResume()
@@ -76,15 +79,15 @@ namespace ContractorApp.Droid
             // Checking "SDK_INT" to ensure compatibility with Android 6.0+ (Marshmallow)
             if ((int)Build.VERSION.SdkInt >= 23)
             {
-                // On API 23 and above the app loads only once camera permission is held; otherwise
-                // it loads when the grant callback arrives.
+                // On API 23 and above camera permission is asked for here until it is held or
+                // denied.
                 GrantCameraPermissionsThenStartScanning();
             }
             else
             {
-                // Runs on every resume, so the app is rebuilt each time the activity returns to
-                // the foreground.
-                LoadApplication(new App());
+                // Loads only if the app has not been loaded already.
+                if (!appLoaded)
+                    LoadApplication(new App());
             }
         }
 
@@ -139,10 +142,12 @@ namespace ContractorApp.Droid
                 // and nothing loads.
                 if (grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
                 {
-                    // Skips loading while paused; the next OnResume checks the permission again.
-                    if (!paused)
+                    // Skips loading while paused, or when the app has been loaded already.
+                    if (!paused && !appLoaded)
                         LoadApplication(new App());
                 }
+                else if (grantResults.Length > 0)
+                    cameraDenied = true;
             }
             else
             {
@@ -156,13 +161,15 @@ namespace ContractorApp.Droid
             // Camera permission has not been granted
             if (CheckSelfPermission(Manifest.Permission.Camera) != Android.Content.PM.Permission.Granted)
             {
-                RequestPermissions(new string[] { Manifest.Permission.Camera },
+                if (!cameraDenied)
+                    RequestPermissions(new string[] { Manifest.Permission.Camera },
                         CAMERA_REQUEST);
             }
             else
             {
                 // Camera permissions is already available, start scanning
-                LoadApplication(new App());
+                if (!appLoaded)
+                    LoadApplication(new App());
             }
         }
     }
