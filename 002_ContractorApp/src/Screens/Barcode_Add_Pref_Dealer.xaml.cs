@@ -211,7 +211,7 @@ namespace ContractorApp.Screens
                 PlaceholderTextColor = Color.Silver,
                 HasBorder = false,
                 XAlign = TextAlignment.Center,
-                InputTransparent = true,
+                InputTransparent = false,
                 Keyboard = Keyboard.Numeric,
                 MinimumHeightRequest = 22
             };
