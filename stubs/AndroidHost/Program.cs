@@ -210,6 +210,12 @@ namespace AndroidHost
                 Console.WriteLine($"! {key} takes no text");
                 return;
             }
+            // A tap on a view that lets touches through never focuses it, so nothing can be typed in.
+            if (input.InputTransparent)
+            {
+                Console.WriteLine($"! {key} lets touches through");
+                return;
+            }
             // The edit box takes no more than MaxLength characters, as Android's length filter does.
             input.Text = text.Length > input.MaxLength ? text.Substring(0, input.MaxLength) : text;
         }
