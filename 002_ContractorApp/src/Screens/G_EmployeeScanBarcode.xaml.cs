@@ -142,7 +142,7 @@ namespace ContractorApp.Screens
                                 }
                                 catch (Exception ex)
                                 {
-                                    DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
+                                    await DisplayAlert("Error", CommonData.couldNotLoadDataFromServer(), "OK");
                                     try
                                     {
                                         GASConnect.Track_App_Exception(ex.Message, false,
