@@ -52,6 +52,11 @@ namespace ContractorApp.Tests
             Assert.Contains("\"" + DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy") + "\"", history);
             Assert.Contains("\"BT00000001\"", history);
             Assert.Contains("\"BT00000002\"", history);
+
+            host.Send("date dpStart " + Day(-3));
+            history = host.Send("tap imgSubmit");
+            Assert.Contains("\"BT00000001\"", history);
+            Assert.DoesNotContain("\"BT00000002\"", history);
         }
 
         [Fact]

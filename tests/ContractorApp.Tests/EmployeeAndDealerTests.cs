@@ -64,6 +64,7 @@ namespace ContractorApp.Tests
                 string history = History(host, -10);
                 Assert.Equal(1, Tiles(history));
                 Assert.Contains("Label \"BT00000002\"", history);
+                Assert.Equal(1, Tiles(host.Send("tap imgSubmit")));
             }
         }
 
