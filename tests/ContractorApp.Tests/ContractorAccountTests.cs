@@ -5,7 +5,7 @@ using static ContractorApp.Tests.Steps;
 namespace ContractorApp.Tests
 {
     /// <summary>
-    /// Issue 6: the contractor's sign-in from the start (G_Login's "Contractor"), HomePage, profile,
+    /// The contractor's sign-in from the start (G_Login's "Contractor"), HomePage, profile,
     /// password, visiting card, points, gift cards and schemes, against the server stand-in.
     /// Contractor 1000001 (Ravi Kumar, Gold, password ravi123) has a password; 1000002 signs in for
     /// the first time.

@@ -10,7 +10,7 @@ using static ContractorApp.Tests.Steps;
 namespace ContractorApp.Tests
 {
     /// <summary>
-    /// Issue 5: the employee and dealer journeys the app reaches from its start, each job driven as a
+    /// The employee and dealer journeys the app reaches from its start, each job driven as a
     /// user drives it, against the web service stand-in; then the rules and error paths they rest on.
     /// </summary>
     public class EmployeeAndDealerTests

@@ -3,7 +3,7 @@ using Xunit;
 namespace ContractorApp.Tests
 {
     /// <summary>
-    /// Issues 2 and 9: the app starts through Android's launcher, the splash first, then MainActivity,
+    /// The app starts through Android's launcher, the splash first, then MainActivity,
     /// on the login page or on the stored user's page.
     /// </summary>
     public class StartTests

@@ -7,7 +7,7 @@ using static ContractorApp.Tests.Steps;
 namespace ContractorApp.Tests
 {
     /// <summary>
-    /// Issue 8: the contractor's visualizations and leads, from the start (G_Login's "Contractor",
+    /// The contractor's visualizations and leads, from the start (G_Login's "Contractor",
     /// contractor 1000001 with password ravi123) against the server stand-in. The phone's camera and
     /// gallery take a picture from `scan IMAGEFILE`.
     /// </summary>
