@@ -498,7 +498,7 @@ namespace ContractorApp.Screens
         /// </summary>
         async void Handle_Clicked(object sender, EventArgs e)
         {
-            await Navigation.PushModalAsync(new BrCdeScanPg(dealerId, contractorId, role, contractorMobile));
+            await Navigation.PushModalAsync(new BarcodeScanPage(dealerId, contractorId, role, contractorMobile));
         }
     }
 }

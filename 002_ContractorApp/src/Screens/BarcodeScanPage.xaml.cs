@@ -13,7 +13,7 @@ using System.Text.RegularExpressions;
 
 namespace ContractorApp.Screens
 {
-    public partial class BrCdeScanPg : ContentPage
+    public partial class BarcodeScanPage : ContentPage
     {
         /// <summary>
         /// Barcode text from the latest scan; it is read again on the main thread after scanning
@@ -29,29 +29,29 @@ namespace ContractorApp.Screens
         /// Set while a scan result is being handled on the main thread, so a second DidScan
         /// callback is dropped until the first one finishes.
         /// </summary>
-        bool flag;
+        bool handlingScan;
         /// <summary>
         /// Guards against showing the result alert twice for one transaction. It is cleared
-        /// together with flag.
+        /// together with handlingScan.
         /// </summary>
-        bool dpAlrtFlg;
+        bool alertShown;
         /// <summary>
-        /// Tells scnStpEvnt whether the picker stopped because a code was read or because the user
+        /// Tells OnScanStopped whether the picker stopped because a code was read or because the user
         /// cancelled.
         /// </summary>
-        bool isScnDn;
+        bool scanDone;
         /// <summary>
-        /// Makes scnStpEvnt act only once per scanning run. OnAppearing and Handle_Clicked reset it.
+        /// Makes OnScanStopped act only once per scanning run. OnAppearing and Handle_Clicked reset it.
         /// </summary>
-        bool tstFlg;
+        bool stopHandled;
         /// <summary>
         /// The stop handler on the shared picker, kept so that it can be removed when the page closes.
         /// </summary>
-        DidStopDelegate scanStopped;
+        DidStopDelegate stopHandler;
 
         private String dealerId = "", contractorMobile = "", contractorId = "", role = "";
 
-        public BrCdeScanPg(String dealerId, String contractorId, String contractorMobile, String role)
+        public BarcodeScanPage(String dealerId, String contractorId, String contractorMobile, String role)
         {
             InitializeComponent();
 
@@ -66,8 +66,8 @@ namespace ContractorApp.Screens
             // instance adds its own handlers. They are removed when the page closes.
             ScanditService.BarcodePicker.DidScan += BarcodePickerOnDidScan;
             // DidStop fires after StopScanningAsync in the scan handler as well as on a user
-            // cancel. scnStpEvnt tells these apart with isScnDn.
-            ScanditService.BarcodePicker.DidStop += scanStopped = async (e) => { scnStpEvnt(); };
+            // cancel. OnScanStopped tells these apart with scanDone.
+            ScanditService.BarcodePicker.DidStop += stopHandler = async (e) => { OnScanStopped(); };
             Handle_Clicked();
         }
 
@@ -76,7 +76,7 @@ namespace ContractorApp.Screens
             RecognizedCode = string.Empty;
 
             RecognizedCode = (session.NewlyRecognizedCodes.LastOrDefault())?.Data;
-            isScnDn = true;
+            scanDone = true;
             // Stopping before any alert is shown keeps the camera from posting more codes while
             // the transaction is in flight.
             await ScanditService.BarcodePicker.StopScanningAsync();
@@ -87,10 +87,10 @@ namespace ContractorApp.Screens
 
                 // A second callback arriving during processing returns here. That return also
                 // skips the resets at the end, so the handler that owns the flags clears them.
-                if (flag)
+                if (handlingScan)
                     return;
 
-                flag = true;
+                handlingScan = true;
 
                 // m matches the long "~"-separated token format. m2 accepts any text that has a
                 // digit followed by a word character, for example "12" or "3A".
@@ -144,10 +144,10 @@ namespace ContractorApp.Screens
                         actLoadIndicator.IsVisible = false;
                         lblWait.IsVisible = false;
 
-                        if (dpAlrtFlg)
+                        if (alertShown)
                             return;
 
-                        dpAlrtFlg = true;
+                        alertShown = true;
 
                         // DisplayAlert returns true for the accept button ("Done"), which closes
                         // the modal. "Scan Again" returns false and restarts the picker on this
@@ -195,8 +195,8 @@ namespace ContractorApp.Screens
                 // These are reset only after the alert is answered, so the next scan is handled
                 // only once the user has chosen.
                 IsBusy = false;
-                flag = false;
-                dpAlrtFlg = false;
+                handlingScan = false;
+                alertShown = false;
             });
         }
 
@@ -207,23 +207,23 @@ namespace ContractorApp.Screens
 
         async void Handle_Clicked()
         {
-            isScnDn = false;
-            tstFlg = false;
+            scanDone = false;
+            stopHandled = false;
             await StartScanning();
         }
 
         private void ReleasePicker()
         {
             ScanditService.BarcodePicker.DidScan -= BarcodePickerOnDidScan;
-            ScanditService.BarcodePicker.DidStop -= scanStopped;
+            ScanditService.BarcodePicker.DidStop -= stopHandler;
         }
 
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            flag = false;
-            tstFlg = false;
-            dpAlrtFlg = false;
+            handlingScan = false;
+            stopHandled = false;
+            alertShown = false;
         }
 
         protected override bool OnBackButtonPressed()
@@ -237,14 +237,14 @@ namespace ContractorApp.Screens
         /// This runs when the picker stops. It closes the modal only when no code was read, which
         /// is the user-cancel case.
         /// </summary>
-        public void scnStpEvnt()
+        public void OnScanStopped()
         {
-            if (tstFlg)
+            if (stopHandled)
                 return;
 
-            tstFlg = true;
+            stopHandled = true;
 
-            if (!isScnDn)
+            if (!scanDone)
             {
                 ReleasePicker();
                 Navigation.PopModalAsync();
