@@ -49,12 +49,12 @@ namespace ContractorApp.Screens
             {
             if (JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode?.ToString() == null || JsonConvert.DeserializeObject<DAOGLogin>(Settings.Login).resultd.dealercode.ToString().Trim().Equals(""))
             {
-                int bottomMostPopPageNumber = 0, popCntr1 = 0;
+                int bottomMostPopPageNumber = 0, popCount = 0;
                 // Walks down from the page just below this one and stops at the first
                 // G_DealerBarcodeScanning, counting the pages in between. Index 0 is never
                 // checked, so the root page is never removed. Example: a stack of [Root, A, Scan,
                 // B, C, this] has a count of 6. The loop starts at i = 4 and counts C, then B,
-                // then stops at Scan, leaving bottomMostPopPageNumber = 3 and popCntr1 = 2.
+                // then stops at Scan, leaving bottomMostPopPageNumber = 3 and popCount = 2.
                 for (int i = Navigation.NavigationStack.Count - 2; i > 0; i--)
                 {
                     if (Navigation.NavigationStack[i].GetType().Equals(typeof(G_DealerBarcodeScanning)))
@@ -64,10 +64,10 @@ namespace ContractorApp.Screens
                     else
                     {
                         bottomMostPopPageNumber = i;
-                        popCntr1++;
+                        popCount++;
                     }
                 }
-                for (int i = 0; i < popCntr1; i++)
+                for (int i = 0; i < popCount; i++)
                 {
                     // The same index is removed each pass because every removal shifts the pages
                     // above it down by one. In the example, index 3 removes B and then C, and the
@@ -234,7 +234,7 @@ namespace ContractorApp.Screens
                             // place.
                             if (!await DisplayAlert("Alert", d.d.Message + "\nEnter Token Again?", "Enter Token Again", "Done"))
                             {
-                                int bottomMostPopPageNumber = 0, popCntr1 = 0;
+                                int bottomMostPopPageNumber = 0, popCount = 0;
                                 for (int i = Navigation.NavigationStack.Count - 2; i > 0; i--)
                                 {
                                     if (Navigation.NavigationStack[i].GetType().Equals(typeof(G_DealerBarcodeScanning)))
@@ -244,10 +244,10 @@ namespace ContractorApp.Screens
                                     else
                                     {
                                         bottomMostPopPageNumber = i;
-                                        popCntr1++;
+                                        popCount++;
                                     }
                                 }
-                                for (int i = 0; i < popCntr1; i++)
+                                for (int i = 0; i < popCount; i++)
                                 {
                                     this.Navigation.RemovePage(Navigation.NavigationStack[bottomMostPopPageNumber]);
                                 }
@@ -426,7 +426,7 @@ namespace ContractorApp.Screens
                         // stack back to G_DealerBarcodeScanning the same way the constructor does.
                         if (!await DisplayAlert("Alert", d.d.Message + "\nScan Again?", "Scan Again", "Done"))
                         {
-                            int bottomMostPopPageNumber = 0, popCntr1 = 0;
+                            int bottomMostPopPageNumber = 0, popCount = 0;
                             for (int i = Navigation.NavigationStack.Count - 2; i > 0; i--)
                             {
                                 if (Navigation.NavigationStack[i].GetType().Equals(typeof(G_DealerBarcodeScanning)))
@@ -436,10 +436,10 @@ namespace ContractorApp.Screens
                                 else
                                 {
                                     bottomMostPopPageNumber = i;
-                                    popCntr1++;
+                                    popCount++;
                                 }
                             }
-                            for (int i = 0; i < popCntr1; i++)
+                            for (int i = 0; i < popCount; i++)
                             {
                                 this.Navigation.RemovePage(Navigation.NavigationStack[bottomMostPopPageNumber]);
                             }
