@@ -280,7 +280,7 @@ namespace ContractorApp
                     // Reads the Type at index 1 of the RETURNSet results; a missing entry throws
                     // and lands in the catch as a server error.
                     string item = JObject.Parse(str).SelectToken("d.RETURNSet.results[1]").SelectToken("Type").ToString();
-                    if (item.ToString().Equals("S"))
+                    if (item.Equals("S"))
                     {
                         try { GASConnect.Track_App_Event(GAEventCategory.DPUCheckOut, GACEvents.Success, CommonData.profileInfo.data[0].bpnumber); }
                         catch (Exception e1) { }
