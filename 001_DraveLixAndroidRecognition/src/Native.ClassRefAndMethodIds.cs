@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace DraveLix.Android.Recognition {
 
-	// The class reference and the method-ID caches that the methods in Native.cs and Native.2.cs read.
+	// The class reference and the method-ID caches that the methods in Native.cs and Native.NewDeleteAndBarcode.cs read.
 	public partial class Native : global::Java.Lang.Object {
 
 		internal static IntPtr java_class_handle;
@@ -57,7 +57,7 @@ namespace DraveLix.Android.Recognition {
 		static IntPtr id_ScFocusEvent_rect_get_J;
 		static IntPtr id_ScFocusEvent_rect_set_JJ;
 
-		// Methods of Native.2.cs
+		// Methods of Native.NewDeleteAndBarcode.cs
 		static IntPtr id_delete_ScPointF_J;
 		static IntPtr id_delete_ScProcessFrameResult_J;
 		static IntPtr id_delete_ScQuadrilateral_J;
