@@ -17,7 +17,6 @@ namespace ContractorApp
         /// from being started twice.
         /// </summary>
         bool pageIsVisible, buttonClicked;
-        bool isLoading;
         public CompletedSitesScreen()
         {
             InitializeComponent();
@@ -29,11 +28,9 @@ namespace ContractorApp
             if (!buttonClicked)
             {
                 buttonClicked = true;
-                // getData is async void, so this call returns at its first await and the flag is
-                // cleared before the server response arrives. getData's own isLoading flag keeps
-                // a second load from starting while one runs.
+                // getData is async void, so this call returns at its first await; getData clears
+                // the flag when the load ends, so a second load cannot start while one runs.
                 getData();
-                buttonClicked = false;
             }
         }
 
@@ -46,7 +43,6 @@ namespace ContractorApp
                 // OnAppearing runs every time the page comes back, including returning from the
                 // details screen, so the list is reloaded from the server each time.
                 getData();
-                buttonClicked = false;
             }
         }
 
@@ -62,9 +58,6 @@ namespace ContractorApp
         public async void getData()
         {
             System.Collections.ObjectModel.ObservableCollection<Lead> observableCollection;
-            if (isLoading)
-                return;
-            isLoading = true;
             try
             {
                 IsBusy = true;
@@ -487,7 +480,7 @@ namespace ContractorApp
             {
                 // The indicator and IsBusy are reset on every path, including the early return for
                 // an empty list and after the catch block.
-                isLoading = false;
+                buttonClicked = false;
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
                 IsBusy = false;
