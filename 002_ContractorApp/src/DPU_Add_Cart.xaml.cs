@@ -89,9 +89,8 @@ namespace ContractorApp
 
         private void OnRefreshClick(object sender, EventArgs e)
         {
-            // Removes every tab without reloading, leaving the page empty until it is opened
-            // again.
-            try {  Children.Clear(); }
+            // Removes every tab and builds them again from the server's product list.
+            try {  Children.Clear(); setUI(); }
             catch (Exception ex) { }
         }
 

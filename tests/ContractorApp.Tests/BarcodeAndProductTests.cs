@@ -137,6 +137,7 @@ namespace ContractorApp.Tests
             Assert.DoesNotContain("City Colour Centre", dealers);
             string cart = Tap(host, dealers, "SELECT", "Sharma Paint House");
             Assert.Contains("Tab \"Interior Emulsion\" selected", cart);
+            Assert.Contains("Tab \"Interior Emulsion\" selected", host.Send("tap Refresh"));
 
             cart = Add(host, host.Send("tap Enamel"), "Gloss Enamel", 2);
             Tap(host, cart, "checkout_button.png");
