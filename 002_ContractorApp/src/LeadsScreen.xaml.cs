@@ -24,14 +24,12 @@ namespace ContractorApp
         protected override void OnAppearing()
         {
             pageIsVisible = true;
-            // OnLeadDeatilsData is async void and returns at its first await, so buttonClicked is
-            // reset before the request finishes and only blocks reentry during the synchronous
-            // start.
+            // OnLeadDeatilsData is async void and returns at its first await; it clears
+            // buttonClicked when the load ends, so a second load cannot start while one runs.
             if (!buttonClicked)
             {
                 buttonClicked = true;
                 OnLeadDeatilsData();
-                buttonClicked = false;
             }
                 
         }
@@ -45,7 +43,6 @@ namespace ContractorApp
             {
                 buttonClicked = true;
                 OnLeadDeatilsData();
-                buttonClicked = false;
             }
                 
         }
@@ -271,6 +268,7 @@ namespace ContractorApp
             }
             finally
             {
+                buttonClicked = false;
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
                 IsBusy = false;

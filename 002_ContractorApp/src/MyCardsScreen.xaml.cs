@@ -15,9 +15,8 @@ namespace ContractorApp
         DAOLoyaltyGiftCards d;
         bool pageIsVisible = false;
         /// <summary>
-        /// Re-entrancy flag. Because getData is async void and not awaited, the flag is cleared as
-        /// soon as the first await inside getData yields, so it only blocks a second call that
-        /// starts in the same synchronous pass.
+        /// Re-entrancy flag, held from the start of a load until getData clears it when the load
+        /// ends, so a second load cannot start while one runs.
         /// </summary>
         bool buttonClicked = false;
         public MyCardsScreen()
@@ -31,8 +30,6 @@ namespace ContractorApp
                 buttonClicked = true;
 
                 getData();
-
-                buttonClicked = false;
             }
         }
         /// <summary>
@@ -48,8 +45,6 @@ namespace ContractorApp
                 buttonClicked = true;
 
                 getData();
-
-                buttonClicked = false;
             }
 
             // Analytics failures are swallowed so tracking can never stop the page from showing;
@@ -254,6 +249,7 @@ namespace ContractorApp
             }
             finally
             {
+                buttonClicked = false;
                 actLoadIndicator.IsRunning = false; actLoadIndicator.IsVisible = false;
                 this.IsBusy = false;
             }

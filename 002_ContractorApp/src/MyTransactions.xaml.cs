@@ -27,13 +27,12 @@ namespace ContractorApp
         {
 
             pageIsVisible = true;
-            // buttonClicked keeps a reload from starting while it is set. It is shared with the
-            // refresh handler.
+            // buttonClicked keeps a reload from starting while it is set, until getTransactionData
+            // clears it when the load ends. It is shared with the refresh handler.
             if (!buttonClicked)
             {
                 buttonClicked = true;
                 getTransactionData();
-                buttonClicked = false;
             }
 
             // Any error from page tracking, including a missing profile entry, is swallowed so
@@ -59,8 +58,6 @@ namespace ContractorApp
                 buttonClicked = true;
 
                 getTransactionData();
-
-                buttonClicked = false;
             }
         }
 
@@ -791,8 +788,9 @@ namespace ContractorApp
             }
             finally
             {
-                // The finally block always stops the indicator and clears IsBusy, on success and
-                // on failure alike.
+                // The finally block always releases the load guard, stops the indicator and clears
+                // IsBusy, on success and on failure alike.
+                buttonClicked = false;
                 actLoadIndicator.IsRunning = false;
                 actLoadIndicator.IsVisible = false;
                 IsBusy = false;
