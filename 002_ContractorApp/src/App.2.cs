@@ -95,6 +95,8 @@ namespace ContractorApp {
 		StackLayout st;
 		Button btnLogin;
 		Button btnreset;
+		Entry entUsername;
+		Entry entPassword;
         
 		CommonDataInitialize cdi;
         
@@ -114,20 +116,22 @@ namespace ContractorApp {
 				VerticalOptions = LayoutOptions.CenterAndExpand
 			};
 
+			entUsername = new Entry { Placeholder = "Username",
+				VerticalOptions = LayoutOptions.CenterAndExpand
+			};
+			entPassword = new Entry { Placeholder = "Password",
+				VerticalOptions = LayoutOptions.CenterAndExpand,
+				IsPassword = true
+			};
+
 			st = new StackLayout {
 				HorizontalOptions = LayoutOptions.Fill,
 				VerticalOptions = LayoutOptions.Center,
 				Orientation = StackOrientation.Vertical,
 				Children = {
                 
-					new Entry { Placeholder = "Username",
-						VerticalOptions = LayoutOptions.CenterAndExpand
-					},                
-					new Entry { Placeholder = "Password",
-						VerticalOptions = LayoutOptions.CenterAndExpand,
-                    
-						IsPassword = true
-					},
+					entUsername,
+					entPassword,
                 
 					btnLogin,
 					btnreset,
@@ -139,7 +143,15 @@ namespace ContractorApp {
 				CommonMethods.IsConnected (this);
                 
 				try {
-					await cdi.loadProfile("0001234567");
+					// The profile is loaded only after the server accepts the entered BP number and
+					// password, as the BP login page does.
+					string bpNumber = CommonMethods.ConvertBPNumber((entUsername.Text ?? "").Trim());
+					DAOLogin p = JsonConvert.DeserializeObject<DAOLogin>(await new CommonService().getPostResult(CommonData.getBaseUri() + CommonData.getLoginUrl(), JsonConvert.SerializeObject(new { bp = bpNumber, passwd = entPassword.Text ?? "" })));
+					if (p.status != "0") {
+						await DisplayAlert ("Error", p.message, "Ok");
+						return;
+					}
+					await cdi.loadProfile(bpNumber);
                     
 					if (CommonData.profileInfo != null) {
                     
